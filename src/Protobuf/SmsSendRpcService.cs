@@ -21,84 +21,84 @@ namespace Tellalio.App.Protobuf {
     /// Each marshaller pairs protobuf serialization with the matching type's parser. Pointing a
     /// parser at the wrong type would decode bytes into the wrong message without an error.
     /// </summary>
-    static readonly grpc::Marshaller<global::CreateMsgSignatureRequest> __Marshaller_CreateMsgSignatureRequest = grpc::Marshallers.Create(global::Google.Protobuf.MessageExtensions.ToByteArray, global::CreateMsgSignatureRequest.Parser.ParseFrom);
+    static readonly grpc::Marshaller<global::Tellalio.App.Protobuf.CreateMsgSignatureRequest> __Marshaller_CreateMsgSignatureRequest = grpc::Marshallers.Create(global::Google.Protobuf.MessageExtensions.ToByteArray, global::Tellalio.App.Protobuf.CreateMsgSignatureRequest.Parser.ParseFrom);
     /// <summary>
     /// One Empty marshaller serves every method that returns no payload. Those calls report success
     /// or failure only through the gRPC status.
     /// </summary>
     static readonly grpc::Marshaller<global::Google.Protobuf.WellKnownTypes.Empty> __Marshaller_google_protobuf_Empty = grpc::Marshallers.Create(global::Google.Protobuf.MessageExtensions.ToByteArray, global::Google.Protobuf.WellKnownTypes.Empty.Parser.ParseFrom);
-    static readonly grpc::Marshaller<global::DeleteMsgSignatureRequest> __Marshaller_DeleteMsgSignatureRequest = grpc::Marshallers.Create(global::Google.Protobuf.MessageExtensions.ToByteArray, global::DeleteMsgSignatureRequest.Parser.ParseFrom);
-    static readonly grpc::Marshaller<global::UpdateMsgSignatureRequest> __Marshaller_UpdateMsgSignatureRequest = grpc::Marshallers.Create(global::Google.Protobuf.MessageExtensions.ToByteArray, global::UpdateMsgSignatureRequest.Parser.ParseFrom);
-    static readonly grpc::Marshaller<global::MsgSignatureRequest> __Marshaller_MsgSignatureRequest = grpc::Marshallers.Create(global::Google.Protobuf.MessageExtensions.ToByteArray, global::MsgSignatureRequest.Parser.ParseFrom);
-    static readonly grpc::Marshaller<global::MsgSignature> __Marshaller_MsgSignature = grpc::Marshallers.Create(global::Google.Protobuf.MessageExtensions.ToByteArray, global::MsgSignature.Parser.ParseFrom);
-    static readonly grpc::Marshaller<global::ListMsgSignatureRequest> __Marshaller_ListMsgSignatureRequest = grpc::Marshallers.Create(global::Google.Protobuf.MessageExtensions.ToByteArray, global::ListMsgSignatureRequest.Parser.ParseFrom);
-    static readonly grpc::Marshaller<global::ListMsgSignature> __Marshaller_ListMsgSignature = grpc::Marshallers.Create(global::Google.Protobuf.MessageExtensions.ToByteArray, global::ListMsgSignature.Parser.ParseFrom);
-    static readonly grpc::Marshaller<global::AllListMsgSignatureRequest> __Marshaller_AllListMsgSignatureRequest = grpc::Marshallers.Create(global::Google.Protobuf.MessageExtensions.ToByteArray, global::AllListMsgSignatureRequest.Parser.ParseFrom);
-    static readonly grpc::Marshaller<global::ListMsgSignaturePlus> __Marshaller_ListMsgSignaturePlus = grpc::Marshallers.Create(global::Google.Protobuf.MessageExtensions.ToByteArray, global::ListMsgSignaturePlus.Parser.ParseFrom);
-    static readonly grpc::Marshaller<global::VerifyMsgSignatureRequest> __Marshaller_VerifyMsgSignatureRequest = grpc::Marshallers.Create(global::Google.Protobuf.MessageExtensions.ToByteArray, global::VerifyMsgSignatureRequest.Parser.ParseFrom);
-    static readonly grpc::Marshaller<global::CreateMsgTemplateRequest> __Marshaller_CreateMsgTemplateRequest = grpc::Marshallers.Create(global::Google.Protobuf.MessageExtensions.ToByteArray, global::CreateMsgTemplateRequest.Parser.ParseFrom);
-    static readonly grpc::Marshaller<global::DeleteMsgTemplateRequest> __Marshaller_DeleteMsgTemplateRequest = grpc::Marshallers.Create(global::Google.Protobuf.MessageExtensions.ToByteArray, global::DeleteMsgTemplateRequest.Parser.ParseFrom);
-    static readonly grpc::Marshaller<global::UpdateMsgTemplateRequest> __Marshaller_UpdateMsgTemplateRequest = grpc::Marshallers.Create(global::Google.Protobuf.MessageExtensions.ToByteArray, global::UpdateMsgTemplateRequest.Parser.ParseFrom);
-    static readonly grpc::Marshaller<global::ChangeMsgTemplateRemarkRequest> __Marshaller_ChangeMsgTemplateRemarkRequest = grpc::Marshallers.Create(global::Google.Protobuf.MessageExtensions.ToByteArray, global::ChangeMsgTemplateRemarkRequest.Parser.ParseFrom);
-    static readonly grpc::Marshaller<global::MsgTemplateRequest> __Marshaller_MsgTemplateRequest = grpc::Marshallers.Create(global::Google.Protobuf.MessageExtensions.ToByteArray, global::MsgTemplateRequest.Parser.ParseFrom);
-    static readonly grpc::Marshaller<global::MsgTemplate> __Marshaller_MsgTemplate = grpc::Marshallers.Create(global::Google.Protobuf.MessageExtensions.ToByteArray, global::MsgTemplate.Parser.ParseFrom);
-    static readonly grpc::Marshaller<global::ListMsgTemplateRequest> __Marshaller_ListMsgTemplateRequest = grpc::Marshallers.Create(global::Google.Protobuf.MessageExtensions.ToByteArray, global::ListMsgTemplateRequest.Parser.ParseFrom);
-    static readonly grpc::Marshaller<global::ListMsgTemplate> __Marshaller_ListMsgTemplate = grpc::Marshallers.Create(global::Google.Protobuf.MessageExtensions.ToByteArray, global::ListMsgTemplate.Parser.ParseFrom);
-    static readonly grpc::Marshaller<global::SearchListMsgTemplateRequest> __Marshaller_SearchListMsgTemplateRequest = grpc::Marshallers.Create(global::Google.Protobuf.MessageExtensions.ToByteArray, global::SearchListMsgTemplateRequest.Parser.ParseFrom);
-    static readonly grpc::Marshaller<global::SingleSendRequest> __Marshaller_SingleSendRequest = grpc::Marshallers.Create(global::Google.Protobuf.MessageExtensions.ToByteArray, global::SingleSendRequest.Parser.ParseFrom);
-    static readonly grpc::Marshaller<global::SingleSend> __Marshaller_SingleSend = grpc::Marshallers.Create(global::Google.Protobuf.MessageExtensions.ToByteArray, global::SingleSend.Parser.ParseFrom);
-    static readonly grpc::Marshaller<global::MultiSendRequest> __Marshaller_MultiSendRequest = grpc::Marshallers.Create(global::Google.Protobuf.MessageExtensions.ToByteArray, global::MultiSendRequest.Parser.ParseFrom);
-    static readonly grpc::Marshaller<global::MsgSendDetailRequest> __Marshaller_MsgSendDetailRequest = grpc::Marshallers.Create(global::Google.Protobuf.MessageExtensions.ToByteArray, global::MsgSendDetailRequest.Parser.ParseFrom);
-    static readonly grpc::Marshaller<global::MsgSendDetail> __Marshaller_MsgSendDetail = grpc::Marshallers.Create(global::Google.Protobuf.MessageExtensions.ToByteArray, global::MsgSendDetail.Parser.ParseFrom);
-    static readonly grpc::Marshaller<global::MsgSendSuccessAndFailTotalRequest> __Marshaller_MsgSendSuccessAndFailTotalRequest = grpc::Marshallers.Create(global::Google.Protobuf.MessageExtensions.ToByteArray, global::MsgSendSuccessAndFailTotalRequest.Parser.ParseFrom);
-    static readonly grpc::Marshaller<global::MsgSendSuccessAndFailTotal> __Marshaller_MsgSendSuccessAndFailTotal = grpc::Marshallers.Create(global::Google.Protobuf.MessageExtensions.ToByteArray, global::MsgSendSuccessAndFailTotal.Parser.ParseFrom);
-    static readonly grpc::Marshaller<global::ConfigByProviderNameRequest> __Marshaller_ConfigByProviderNameRequest = grpc::Marshallers.Create(global::Google.Protobuf.MessageExtensions.ToByteArray, global::ConfigByProviderNameRequest.Parser.ParseFrom);
-    static readonly grpc::Marshaller<global::SendConfig> __Marshaller_SendConfig = grpc::Marshallers.Create(global::Google.Protobuf.MessageExtensions.ToByteArray, global::SendConfig.Parser.ParseFrom);
-    static readonly grpc::Marshaller<global::SendConfigByIdRequest> __Marshaller_SendConfigByIdRequest = grpc::Marshallers.Create(global::Google.Protobuf.MessageExtensions.ToByteArray, global::SendConfigByIdRequest.Parser.ParseFrom);
-    static readonly grpc::Marshaller<global::SaveConfigRequest> __Marshaller_SaveConfigRequest = grpc::Marshallers.Create(global::Google.Protobuf.MessageExtensions.ToByteArray, global::SaveConfigRequest.Parser.ParseFrom);
-    static readonly grpc::Marshaller<global::CalculateQuotaRequest> __Marshaller_CalculateQuotaRequest = grpc::Marshallers.Create(global::Google.Protobuf.MessageExtensions.ToByteArray, global::CalculateQuotaRequest.Parser.ParseFrom);
-    static readonly grpc::Marshaller<global::CalculateQuota> __Marshaller_CalculateQuota = grpc::Marshallers.Create(global::Google.Protobuf.MessageExtensions.ToByteArray, global::CalculateQuota.Parser.ParseFrom);
+    static readonly grpc::Marshaller<global::Tellalio.App.Protobuf.DeleteMsgSignatureRequest> __Marshaller_DeleteMsgSignatureRequest = grpc::Marshallers.Create(global::Google.Protobuf.MessageExtensions.ToByteArray, global::Tellalio.App.Protobuf.DeleteMsgSignatureRequest.Parser.ParseFrom);
+    static readonly grpc::Marshaller<global::Tellalio.App.Protobuf.UpdateMsgSignatureRequest> __Marshaller_UpdateMsgSignatureRequest = grpc::Marshallers.Create(global::Google.Protobuf.MessageExtensions.ToByteArray, global::Tellalio.App.Protobuf.UpdateMsgSignatureRequest.Parser.ParseFrom);
+    static readonly grpc::Marshaller<global::Tellalio.App.Protobuf.MsgSignatureRequest> __Marshaller_MsgSignatureRequest = grpc::Marshallers.Create(global::Google.Protobuf.MessageExtensions.ToByteArray, global::Tellalio.App.Protobuf.MsgSignatureRequest.Parser.ParseFrom);
+    static readonly grpc::Marshaller<global::Tellalio.App.Protobuf.MsgSignature> __Marshaller_MsgSignature = grpc::Marshallers.Create(global::Google.Protobuf.MessageExtensions.ToByteArray, global::Tellalio.App.Protobuf.MsgSignature.Parser.ParseFrom);
+    static readonly grpc::Marshaller<global::Tellalio.App.Protobuf.ListMsgSignatureRequest> __Marshaller_ListMsgSignatureRequest = grpc::Marshallers.Create(global::Google.Protobuf.MessageExtensions.ToByteArray, global::Tellalio.App.Protobuf.ListMsgSignatureRequest.Parser.ParseFrom);
+    static readonly grpc::Marshaller<global::Tellalio.App.Protobuf.ListMsgSignature> __Marshaller_ListMsgSignature = grpc::Marshallers.Create(global::Google.Protobuf.MessageExtensions.ToByteArray, global::Tellalio.App.Protobuf.ListMsgSignature.Parser.ParseFrom);
+    static readonly grpc::Marshaller<global::Tellalio.App.Protobuf.AllListMsgSignatureRequest> __Marshaller_AllListMsgSignatureRequest = grpc::Marshallers.Create(global::Google.Protobuf.MessageExtensions.ToByteArray, global::Tellalio.App.Protobuf.AllListMsgSignatureRequest.Parser.ParseFrom);
+    static readonly grpc::Marshaller<global::Tellalio.App.Protobuf.ListMsgSignaturePlus> __Marshaller_ListMsgSignaturePlus = grpc::Marshallers.Create(global::Google.Protobuf.MessageExtensions.ToByteArray, global::Tellalio.App.Protobuf.ListMsgSignaturePlus.Parser.ParseFrom);
+    static readonly grpc::Marshaller<global::Tellalio.App.Protobuf.VerifyMsgSignatureRequest> __Marshaller_VerifyMsgSignatureRequest = grpc::Marshallers.Create(global::Google.Protobuf.MessageExtensions.ToByteArray, global::Tellalio.App.Protobuf.VerifyMsgSignatureRequest.Parser.ParseFrom);
+    static readonly grpc::Marshaller<global::Tellalio.App.Protobuf.CreateMsgTemplateRequest> __Marshaller_CreateMsgTemplateRequest = grpc::Marshallers.Create(global::Google.Protobuf.MessageExtensions.ToByteArray, global::Tellalio.App.Protobuf.CreateMsgTemplateRequest.Parser.ParseFrom);
+    static readonly grpc::Marshaller<global::Tellalio.App.Protobuf.DeleteMsgTemplateRequest> __Marshaller_DeleteMsgTemplateRequest = grpc::Marshallers.Create(global::Google.Protobuf.MessageExtensions.ToByteArray, global::Tellalio.App.Protobuf.DeleteMsgTemplateRequest.Parser.ParseFrom);
+    static readonly grpc::Marshaller<global::Tellalio.App.Protobuf.UpdateMsgTemplateRequest> __Marshaller_UpdateMsgTemplateRequest = grpc::Marshallers.Create(global::Google.Protobuf.MessageExtensions.ToByteArray, global::Tellalio.App.Protobuf.UpdateMsgTemplateRequest.Parser.ParseFrom);
+    static readonly grpc::Marshaller<global::Tellalio.App.Protobuf.ChangeMsgTemplateRemarkRequest> __Marshaller_ChangeMsgTemplateRemarkRequest = grpc::Marshallers.Create(global::Google.Protobuf.MessageExtensions.ToByteArray, global::Tellalio.App.Protobuf.ChangeMsgTemplateRemarkRequest.Parser.ParseFrom);
+    static readonly grpc::Marshaller<global::Tellalio.App.Protobuf.MsgTemplateRequest> __Marshaller_MsgTemplateRequest = grpc::Marshallers.Create(global::Google.Protobuf.MessageExtensions.ToByteArray, global::Tellalio.App.Protobuf.MsgTemplateRequest.Parser.ParseFrom);
+    static readonly grpc::Marshaller<global::Tellalio.App.Protobuf.MsgTemplate> __Marshaller_MsgTemplate = grpc::Marshallers.Create(global::Google.Protobuf.MessageExtensions.ToByteArray, global::Tellalio.App.Protobuf.MsgTemplate.Parser.ParseFrom);
+    static readonly grpc::Marshaller<global::Tellalio.App.Protobuf.ListMsgTemplateRequest> __Marshaller_ListMsgTemplateRequest = grpc::Marshallers.Create(global::Google.Protobuf.MessageExtensions.ToByteArray, global::Tellalio.App.Protobuf.ListMsgTemplateRequest.Parser.ParseFrom);
+    static readonly grpc::Marshaller<global::Tellalio.App.Protobuf.ListMsgTemplate> __Marshaller_ListMsgTemplate = grpc::Marshallers.Create(global::Google.Protobuf.MessageExtensions.ToByteArray, global::Tellalio.App.Protobuf.ListMsgTemplate.Parser.ParseFrom);
+    static readonly grpc::Marshaller<global::Tellalio.App.Protobuf.SearchListMsgTemplateRequest> __Marshaller_SearchListMsgTemplateRequest = grpc::Marshallers.Create(global::Google.Protobuf.MessageExtensions.ToByteArray, global::Tellalio.App.Protobuf.SearchListMsgTemplateRequest.Parser.ParseFrom);
+    static readonly grpc::Marshaller<global::Tellalio.App.Protobuf.SingleSendRequest> __Marshaller_SingleSendRequest = grpc::Marshallers.Create(global::Google.Protobuf.MessageExtensions.ToByteArray, global::Tellalio.App.Protobuf.SingleSendRequest.Parser.ParseFrom);
+    static readonly grpc::Marshaller<global::Tellalio.App.Protobuf.SingleSend> __Marshaller_SingleSend = grpc::Marshallers.Create(global::Google.Protobuf.MessageExtensions.ToByteArray, global::Tellalio.App.Protobuf.SingleSend.Parser.ParseFrom);
+    static readonly grpc::Marshaller<global::Tellalio.App.Protobuf.MultiSendRequest> __Marshaller_MultiSendRequest = grpc::Marshallers.Create(global::Google.Protobuf.MessageExtensions.ToByteArray, global::Tellalio.App.Protobuf.MultiSendRequest.Parser.ParseFrom);
+    static readonly grpc::Marshaller<global::Tellalio.App.Protobuf.MsgSendDetailRequest> __Marshaller_MsgSendDetailRequest = grpc::Marshallers.Create(global::Google.Protobuf.MessageExtensions.ToByteArray, global::Tellalio.App.Protobuf.MsgSendDetailRequest.Parser.ParseFrom);
+    static readonly grpc::Marshaller<global::Tellalio.App.Protobuf.MsgSendDetail> __Marshaller_MsgSendDetail = grpc::Marshallers.Create(global::Google.Protobuf.MessageExtensions.ToByteArray, global::Tellalio.App.Protobuf.MsgSendDetail.Parser.ParseFrom);
+    static readonly grpc::Marshaller<global::Tellalio.App.Protobuf.MsgSendSuccessAndFailTotalRequest> __Marshaller_MsgSendSuccessAndFailTotalRequest = grpc::Marshallers.Create(global::Google.Protobuf.MessageExtensions.ToByteArray, global::Tellalio.App.Protobuf.MsgSendSuccessAndFailTotalRequest.Parser.ParseFrom);
+    static readonly grpc::Marshaller<global::Tellalio.App.Protobuf.MsgSendSuccessAndFailTotal> __Marshaller_MsgSendSuccessAndFailTotal = grpc::Marshallers.Create(global::Google.Protobuf.MessageExtensions.ToByteArray, global::Tellalio.App.Protobuf.MsgSendSuccessAndFailTotal.Parser.ParseFrom);
+    static readonly grpc::Marshaller<global::Tellalio.App.Protobuf.ConfigByProviderNameRequest> __Marshaller_ConfigByProviderNameRequest = grpc::Marshallers.Create(global::Google.Protobuf.MessageExtensions.ToByteArray, global::Tellalio.App.Protobuf.ConfigByProviderNameRequest.Parser.ParseFrom);
+    static readonly grpc::Marshaller<global::Tellalio.App.Protobuf.SendConfig> __Marshaller_SendConfig = grpc::Marshallers.Create(global::Google.Protobuf.MessageExtensions.ToByteArray, global::Tellalio.App.Protobuf.SendConfig.Parser.ParseFrom);
+    static readonly grpc::Marshaller<global::Tellalio.App.Protobuf.SendConfigByIdRequest> __Marshaller_SendConfigByIdRequest = grpc::Marshallers.Create(global::Google.Protobuf.MessageExtensions.ToByteArray, global::Tellalio.App.Protobuf.SendConfigByIdRequest.Parser.ParseFrom);
+    static readonly grpc::Marshaller<global::Tellalio.App.Protobuf.SaveConfigRequest> __Marshaller_SaveConfigRequest = grpc::Marshallers.Create(global::Google.Protobuf.MessageExtensions.ToByteArray, global::Tellalio.App.Protobuf.SaveConfigRequest.Parser.ParseFrom);
+    static readonly grpc::Marshaller<global::Tellalio.App.Protobuf.CalculateQuotaRequest> __Marshaller_CalculateQuotaRequest = grpc::Marshallers.Create(global::Google.Protobuf.MessageExtensions.ToByteArray, global::Tellalio.App.Protobuf.CalculateQuotaRequest.Parser.ParseFrom);
+    static readonly grpc::Marshaller<global::Tellalio.App.Protobuf.CalculateQuota> __Marshaller_CalculateQuota = grpc::Marshallers.Create(global::Google.Protobuf.MessageExtensions.ToByteArray, global::Tellalio.App.Protobuf.CalculateQuota.Parser.ParseFrom);
 
     /// <summary>
     /// All methods here are unary: one request, one response. That is why the client wraps them
     /// only with BlockingUnaryCall and AsyncUnaryCall.
     /// </summary>
-    static readonly grpc::Method<global::CreateMsgSignatureRequest, global::Google.Protobuf.WellKnownTypes.Empty> __Method_CreateMsgSignature = new grpc::Method<global::CreateMsgSignatureRequest, global::Google.Protobuf.WellKnownTypes.Empty>(
+    static readonly grpc::Method<global::Tellalio.App.Protobuf.CreateMsgSignatureRequest, global::Google.Protobuf.WellKnownTypes.Empty> __Method_CreateMsgSignature = new grpc::Method<global::Tellalio.App.Protobuf.CreateMsgSignatureRequest, global::Google.Protobuf.WellKnownTypes.Empty>(
         grpc::MethodType.Unary,
         __ServiceName,
         "CreateMsgSignature",
         __Marshaller_CreateMsgSignatureRequest,
         __Marshaller_google_protobuf_Empty);
 
-    static readonly grpc::Method<global::DeleteMsgSignatureRequest, global::Google.Protobuf.WellKnownTypes.Empty> __Method_DeleteMsgSignature = new grpc::Method<global::DeleteMsgSignatureRequest, global::Google.Protobuf.WellKnownTypes.Empty>(
+    static readonly grpc::Method<global::Tellalio.App.Protobuf.DeleteMsgSignatureRequest, global::Google.Protobuf.WellKnownTypes.Empty> __Method_DeleteMsgSignature = new grpc::Method<global::Tellalio.App.Protobuf.DeleteMsgSignatureRequest, global::Google.Protobuf.WellKnownTypes.Empty>(
         grpc::MethodType.Unary,
         __ServiceName,
         "DeleteMsgSignature",
         __Marshaller_DeleteMsgSignatureRequest,
         __Marshaller_google_protobuf_Empty);
 
-    static readonly grpc::Method<global::UpdateMsgSignatureRequest, global::Google.Protobuf.WellKnownTypes.Empty> __Method_UpdateMsgSignature = new grpc::Method<global::UpdateMsgSignatureRequest, global::Google.Protobuf.WellKnownTypes.Empty>(
+    static readonly grpc::Method<global::Tellalio.App.Protobuf.UpdateMsgSignatureRequest, global::Google.Protobuf.WellKnownTypes.Empty> __Method_UpdateMsgSignature = new grpc::Method<global::Tellalio.App.Protobuf.UpdateMsgSignatureRequest, global::Google.Protobuf.WellKnownTypes.Empty>(
         grpc::MethodType.Unary,
         __ServiceName,
         "UpdateMsgSignature",
         __Marshaller_UpdateMsgSignatureRequest,
         __Marshaller_google_protobuf_Empty);
 
-    static readonly grpc::Method<global::MsgSignatureRequest, global::MsgSignature> __Method_GetMsgSignature = new grpc::Method<global::MsgSignatureRequest, global::MsgSignature>(
+    static readonly grpc::Method<global::Tellalio.App.Protobuf.MsgSignatureRequest, global::Tellalio.App.Protobuf.MsgSignature> __Method_GetMsgSignature = new grpc::Method<global::Tellalio.App.Protobuf.MsgSignatureRequest, global::Tellalio.App.Protobuf.MsgSignature>(
         grpc::MethodType.Unary,
         __ServiceName,
         "GetMsgSignature",
         __Marshaller_MsgSignatureRequest,
         __Marshaller_MsgSignature);
 
-    static readonly grpc::Method<global::ListMsgSignatureRequest, global::ListMsgSignature> __Method_GetListMsgSignature = new grpc::Method<global::ListMsgSignatureRequest, global::ListMsgSignature>(
+    static readonly grpc::Method<global::Tellalio.App.Protobuf.ListMsgSignatureRequest, global::Tellalio.App.Protobuf.ListMsgSignature> __Method_GetListMsgSignature = new grpc::Method<global::Tellalio.App.Protobuf.ListMsgSignatureRequest, global::Tellalio.App.Protobuf.ListMsgSignature>(
         grpc::MethodType.Unary,
         __ServiceName,
         "GetListMsgSignature",
         __Marshaller_ListMsgSignatureRequest,
         __Marshaller_ListMsgSignature);
 
-    static readonly grpc::Method<global::AllListMsgSignatureRequest, global::ListMsgSignaturePlus> __Method_GetAllListMsgSignature = new grpc::Method<global::AllListMsgSignatureRequest, global::ListMsgSignaturePlus>(
+    static readonly grpc::Method<global::Tellalio.App.Protobuf.AllListMsgSignatureRequest, global::Tellalio.App.Protobuf.ListMsgSignaturePlus> __Method_GetAllListMsgSignature = new grpc::Method<global::Tellalio.App.Protobuf.AllListMsgSignatureRequest, global::Tellalio.App.Protobuf.ListMsgSignaturePlus>(
         grpc::MethodType.Unary,
         __ServiceName,
         "GetAllListMsgSignature",
@@ -109,42 +109,42 @@ namespace Tellalio.App.Protobuf {
     /// Verification returns Empty. A rejected or failed check shows up only as a non-OK status,
     /// which surfaces as an RpcException.
     /// </summary>
-    static readonly grpc::Method<global::VerifyMsgSignatureRequest, global::Google.Protobuf.WellKnownTypes.Empty> __Method_VerifyMsgSignature = new grpc::Method<global::VerifyMsgSignatureRequest, global::Google.Protobuf.WellKnownTypes.Empty>(
+    static readonly grpc::Method<global::Tellalio.App.Protobuf.VerifyMsgSignatureRequest, global::Google.Protobuf.WellKnownTypes.Empty> __Method_VerifyMsgSignature = new grpc::Method<global::Tellalio.App.Protobuf.VerifyMsgSignatureRequest, global::Google.Protobuf.WellKnownTypes.Empty>(
         grpc::MethodType.Unary,
         __ServiceName,
         "VerifyMsgSignature",
         __Marshaller_VerifyMsgSignatureRequest,
         __Marshaller_google_protobuf_Empty);
 
-    static readonly grpc::Method<global::CreateMsgTemplateRequest, global::Google.Protobuf.WellKnownTypes.Empty> __Method_CreateMsgTemplate = new grpc::Method<global::CreateMsgTemplateRequest, global::Google.Protobuf.WellKnownTypes.Empty>(
+    static readonly grpc::Method<global::Tellalio.App.Protobuf.CreateMsgTemplateRequest, global::Google.Protobuf.WellKnownTypes.Empty> __Method_CreateMsgTemplate = new grpc::Method<global::Tellalio.App.Protobuf.CreateMsgTemplateRequest, global::Google.Protobuf.WellKnownTypes.Empty>(
         grpc::MethodType.Unary,
         __ServiceName,
         "CreateMsgTemplate",
         __Marshaller_CreateMsgTemplateRequest,
         __Marshaller_google_protobuf_Empty);
 
-    static readonly grpc::Method<global::DeleteMsgTemplateRequest, global::Google.Protobuf.WellKnownTypes.Empty> __Method_DeleteMsgTemplate = new grpc::Method<global::DeleteMsgTemplateRequest, global::Google.Protobuf.WellKnownTypes.Empty>(
+    static readonly grpc::Method<global::Tellalio.App.Protobuf.DeleteMsgTemplateRequest, global::Google.Protobuf.WellKnownTypes.Empty> __Method_DeleteMsgTemplate = new grpc::Method<global::Tellalio.App.Protobuf.DeleteMsgTemplateRequest, global::Google.Protobuf.WellKnownTypes.Empty>(
         grpc::MethodType.Unary,
         __ServiceName,
         "DeleteMsgTemplate",
         __Marshaller_DeleteMsgTemplateRequest,
         __Marshaller_google_protobuf_Empty);
 
-    static readonly grpc::Method<global::UpdateMsgTemplateRequest, global::Google.Protobuf.WellKnownTypes.Empty> __Method_UpdateMsgTemplate = new grpc::Method<global::UpdateMsgTemplateRequest, global::Google.Protobuf.WellKnownTypes.Empty>(
+    static readonly grpc::Method<global::Tellalio.App.Protobuf.UpdateMsgTemplateRequest, global::Google.Protobuf.WellKnownTypes.Empty> __Method_UpdateMsgTemplate = new grpc::Method<global::Tellalio.App.Protobuf.UpdateMsgTemplateRequest, global::Google.Protobuf.WellKnownTypes.Empty>(
         grpc::MethodType.Unary,
         __ServiceName,
         "UpdateMsgTemplate",
         __Marshaller_UpdateMsgTemplateRequest,
         __Marshaller_google_protobuf_Empty);
 
-    static readonly grpc::Method<global::ChangeMsgTemplateRemarkRequest, global::Google.Protobuf.WellKnownTypes.Empty> __Method_ChangeMsgTemplateRemark = new grpc::Method<global::ChangeMsgTemplateRemarkRequest, global::Google.Protobuf.WellKnownTypes.Empty>(
+    static readonly grpc::Method<global::Tellalio.App.Protobuf.ChangeMsgTemplateRemarkRequest, global::Google.Protobuf.WellKnownTypes.Empty> __Method_ChangeMsgTemplateRemark = new grpc::Method<global::Tellalio.App.Protobuf.ChangeMsgTemplateRemarkRequest, global::Google.Protobuf.WellKnownTypes.Empty>(
         grpc::MethodType.Unary,
         __ServiceName,
         "ChangeMsgTemplateRemark",
         __Marshaller_ChangeMsgTemplateRemarkRequest,
         __Marshaller_google_protobuf_Empty);
 
-    static readonly grpc::Method<global::MsgTemplateRequest, global::MsgTemplate> __Method_GetMsgTemplate = new grpc::Method<global::MsgTemplateRequest, global::MsgTemplate>(
+    static readonly grpc::Method<global::Tellalio.App.Protobuf.MsgTemplateRequest, global::Tellalio.App.Protobuf.MsgTemplate> __Method_GetMsgTemplate = new grpc::Method<global::Tellalio.App.Protobuf.MsgTemplateRequest, global::Tellalio.App.Protobuf.MsgTemplate>(
         grpc::MethodType.Unary,
         __ServiceName,
         "GetMsgTemplate",
@@ -155,7 +155,7 @@ namespace Tellalio.App.Protobuf {
     /// This shares the ListMsgTemplate response type with the fuzzy search call, so callers can
     /// treat both results the same way.
     /// </summary>
-    static readonly grpc::Method<global::ListMsgTemplateRequest, global::ListMsgTemplate> __Method_GetListMsgTemplate = new grpc::Method<global::ListMsgTemplateRequest, global::ListMsgTemplate>(
+    static readonly grpc::Method<global::Tellalio.App.Protobuf.ListMsgTemplateRequest, global::Tellalio.App.Protobuf.ListMsgTemplate> __Method_GetListMsgTemplate = new grpc::Method<global::Tellalio.App.Protobuf.ListMsgTemplateRequest, global::Tellalio.App.Protobuf.ListMsgTemplate>(
         grpc::MethodType.Unary,
         __ServiceName,
         "GetListMsgTemplate",
@@ -167,7 +167,7 @@ namespace Tellalio.App.Protobuf {
     /// server must use the same spelling, so renaming this string breaks the call even if the C#
     /// member names are fixed together.
     /// </summary>
-    static readonly grpc::Method<global::SearchListMsgTemplateRequest, global::ListMsgTemplate> __Method_SearchListMesTemplate = new grpc::Method<global::SearchListMsgTemplateRequest, global::ListMsgTemplate>(
+    static readonly grpc::Method<global::Tellalio.App.Protobuf.SearchListMsgTemplateRequest, global::Tellalio.App.Protobuf.ListMsgTemplate> __Method_SearchListMesTemplate = new grpc::Method<global::Tellalio.App.Protobuf.SearchListMsgTemplateRequest, global::Tellalio.App.Protobuf.ListMsgTemplate>(
         grpc::MethodType.Unary,
         __ServiceName,
         "SearchListMesTemplate",
@@ -177,7 +177,7 @@ namespace Tellalio.App.Protobuf {
     /// <summary>
     /// Single send returns a SingleSend payload, unlike bulk send, which returns nothing.
     /// </summary>
-    static readonly grpc::Method<global::SingleSendRequest, global::SingleSend> __Method_MsgSend = new grpc::Method<global::SingleSendRequest, global::SingleSend>(
+    static readonly grpc::Method<global::Tellalio.App.Protobuf.SingleSendRequest, global::Tellalio.App.Protobuf.SingleSend> __Method_MsgSend = new grpc::Method<global::Tellalio.App.Protobuf.SingleSendRequest, global::Tellalio.App.Protobuf.SingleSend>(
         grpc::MethodType.Unary,
         __ServiceName,
         "MsgSend",
@@ -189,21 +189,21 @@ namespace Tellalio.App.Protobuf {
     /// Delivery results have to be read back afterwards with GetMsgSendDetail or
     /// GetMsgSendSuccessAndFailTotal.
     /// </summary>
-    static readonly grpc::Method<global::MultiSendRequest, global::Google.Protobuf.WellKnownTypes.Empty> __Method_MsgMultiSend = new grpc::Method<global::MultiSendRequest, global::Google.Protobuf.WellKnownTypes.Empty>(
+    static readonly grpc::Method<global::Tellalio.App.Protobuf.MultiSendRequest, global::Google.Protobuf.WellKnownTypes.Empty> __Method_MsgMultiSend = new grpc::Method<global::Tellalio.App.Protobuf.MultiSendRequest, global::Google.Protobuf.WellKnownTypes.Empty>(
         grpc::MethodType.Unary,
         __ServiceName,
         "MsgMultiSend",
         __Marshaller_MultiSendRequest,
         __Marshaller_google_protobuf_Empty);
 
-    static readonly grpc::Method<global::MsgSendDetailRequest, global::MsgSendDetail> __Method_GetMsgSendDetail = new grpc::Method<global::MsgSendDetailRequest, global::MsgSendDetail>(
+    static readonly grpc::Method<global::Tellalio.App.Protobuf.MsgSendDetailRequest, global::Tellalio.App.Protobuf.MsgSendDetail> __Method_GetMsgSendDetail = new grpc::Method<global::Tellalio.App.Protobuf.MsgSendDetailRequest, global::Tellalio.App.Protobuf.MsgSendDetail>(
         grpc::MethodType.Unary,
         __ServiceName,
         "GetMsgSendDetail",
         __Marshaller_MsgSendDetailRequest,
         __Marshaller_MsgSendDetail);
 
-    static readonly grpc::Method<global::MsgSendSuccessAndFailTotalRequest, global::MsgSendSuccessAndFailTotal> __Method_GetMsgSendSuccessAndFailTotal = new grpc::Method<global::MsgSendSuccessAndFailTotalRequest, global::MsgSendSuccessAndFailTotal>(
+    static readonly grpc::Method<global::Tellalio.App.Protobuf.MsgSendSuccessAndFailTotalRequest, global::Tellalio.App.Protobuf.MsgSendSuccessAndFailTotal> __Method_GetMsgSendSuccessAndFailTotal = new grpc::Method<global::Tellalio.App.Protobuf.MsgSendSuccessAndFailTotalRequest, global::Tellalio.App.Protobuf.MsgSendSuccessAndFailTotal>(
         grpc::MethodType.Unary,
         __ServiceName,
         "GetMsgSendSuccessAndFailTotal",
@@ -214,7 +214,7 @@ namespace Tellalio.App.Protobuf {
     /// This shares the SendConfig response marshaller with GetSendConfigById, so both lookups
     /// return the same message shape.
     /// </summary>
-    static readonly grpc::Method<global::ConfigByProviderNameRequest, global::SendConfig> __Method_GetSendConfigByProviderName = new grpc::Method<global::ConfigByProviderNameRequest, global::SendConfig>(
+    static readonly grpc::Method<global::Tellalio.App.Protobuf.ConfigByProviderNameRequest, global::Tellalio.App.Protobuf.SendConfig> __Method_GetSendConfigByProviderName = new grpc::Method<global::Tellalio.App.Protobuf.ConfigByProviderNameRequest, global::Tellalio.App.Protobuf.SendConfig>(
         grpc::MethodType.Unary,
         __ServiceName,
         "GetSendConfigByProviderName",
@@ -225,21 +225,21 @@ namespace Tellalio.App.Protobuf {
     /// The id goes to the server unchanged. Any fallback for an id of 0 happens on the server, not
     /// in this client.
     /// </summary>
-    static readonly grpc::Method<global::SendConfigByIdRequest, global::SendConfig> __Method_GetSendConfigById = new grpc::Method<global::SendConfigByIdRequest, global::SendConfig>(
+    static readonly grpc::Method<global::Tellalio.App.Protobuf.SendConfigByIdRequest, global::Tellalio.App.Protobuf.SendConfig> __Method_GetSendConfigById = new grpc::Method<global::Tellalio.App.Protobuf.SendConfigByIdRequest, global::Tellalio.App.Protobuf.SendConfig>(
         grpc::MethodType.Unary,
         __ServiceName,
         "GetSendConfigById",
         __Marshaller_SendConfigByIdRequest,
         __Marshaller_SendConfig);
 
-    static readonly grpc::Method<global::SaveConfigRequest, global::Google.Protobuf.WellKnownTypes.Empty> __Method_SaveConfig = new grpc::Method<global::SaveConfigRequest, global::Google.Protobuf.WellKnownTypes.Empty>(
+    static readonly grpc::Method<global::Tellalio.App.Protobuf.SaveConfigRequest, global::Google.Protobuf.WellKnownTypes.Empty> __Method_SaveConfig = new grpc::Method<global::Tellalio.App.Protobuf.SaveConfigRequest, global::Google.Protobuf.WellKnownTypes.Empty>(
         grpc::MethodType.Unary,
         __ServiceName,
         "SaveConfig",
         __Marshaller_SaveConfigRequest,
         __Marshaller_google_protobuf_Empty);
 
-    static readonly grpc::Method<global::CalculateQuotaRequest, global::CalculateQuota> __Method_GetCalculateQuota = new grpc::Method<global::CalculateQuotaRequest, global::CalculateQuota>(
+    static readonly grpc::Method<global::Tellalio.App.Protobuf.CalculateQuotaRequest, global::Tellalio.App.Protobuf.CalculateQuota> __Method_GetCalculateQuota = new grpc::Method<global::Tellalio.App.Protobuf.CalculateQuotaRequest, global::Tellalio.App.Protobuf.CalculateQuota>(
         grpc::MethodType.Unary,
         __ServiceName,
         "GetCalculateQuota",
@@ -252,7 +252,7 @@ namespace Tellalio.App.Protobuf {
       // This takes the first service in the file descriptor. It stays correct only while
       // SmsSendRpcService is the first (or only) service declared in the proto file behind
       // SmsSendReflection.
-      get { return global::SmsSendReflection.Descriptor.Services[0]; }
+      get { return global::Tellalio.App.Protobuf.SmsSendReflection.Descriptor.Services[0]; }
     }
 
     /// <summary>Client for SmsSendRpcService</summary>
@@ -283,7 +283,7 @@ namespace Tellalio.App.Protobuf {
        * 创建短信签名
        * 
        */
-      public virtual global::Google.Protobuf.WellKnownTypes.Empty CreateMsgSignature(global::CreateMsgSignatureRequest request, grpc::Metadata headers = null, global::System.DateTime? deadline = null, global::System.Threading.CancellationToken cancellationToken = default(global::System.Threading.CancellationToken))
+      public virtual global::Google.Protobuf.WellKnownTypes.Empty CreateMsgSignature(global::Tellalio.App.Protobuf.CreateMsgSignatureRequest request, grpc::Metadata headers = null, global::System.DateTime? deadline = null, global::System.Threading.CancellationToken cancellationToken = default(global::System.Threading.CancellationToken))
       {
         // Headers, deadline and cancellation token are folded into one CallOptions value. A null
         // deadline means no deadline, so the call can wait indefinitely unless the token is
@@ -295,7 +295,7 @@ namespace Tellalio.App.Protobuf {
        * 创建短信签名
        * 
        */
-      public virtual global::Google.Protobuf.WellKnownTypes.Empty CreateMsgSignature(global::CreateMsgSignatureRequest request, grpc::CallOptions options)
+      public virtual global::Google.Protobuf.WellKnownTypes.Empty CreateMsgSignature(global::Tellalio.App.Protobuf.CreateMsgSignatureRequest request, grpc::CallOptions options)
       {
         // This blocks the calling thread until the server replies. A non-OK status is thrown as an
         // RpcException instead of returned. The null host means the channel's default target is
@@ -307,7 +307,7 @@ namespace Tellalio.App.Protobuf {
        * 创建短信签名
        * 
        */
-      public virtual grpc::AsyncUnaryCall<global::Google.Protobuf.WellKnownTypes.Empty> CreateMsgSignatureAsync(global::CreateMsgSignatureRequest request, grpc::Metadata headers = null, global::System.DateTime? deadline = null, global::System.Threading.CancellationToken cancellationToken = default(global::System.Threading.CancellationToken))
+      public virtual grpc::AsyncUnaryCall<global::Google.Protobuf.WellKnownTypes.Empty> CreateMsgSignatureAsync(global::Tellalio.App.Protobuf.CreateMsgSignatureRequest request, grpc::Metadata headers = null, global::System.DateTime? deadline = null, global::System.Threading.CancellationToken cancellationToken = default(global::System.Threading.CancellationToken))
       {
         // This has the same option folding as the blocking overload. Cancelling the token aborts
         // the call in flight.
@@ -318,7 +318,7 @@ namespace Tellalio.App.Protobuf {
        * 创建短信签名
        * 
        */
-      public virtual grpc::AsyncUnaryCall<global::Google.Protobuf.WellKnownTypes.Empty> CreateMsgSignatureAsync(global::CreateMsgSignatureRequest request, grpc::CallOptions options)
+      public virtual grpc::AsyncUnaryCall<global::Google.Protobuf.WellKnownTypes.Empty> CreateMsgSignatureAsync(global::Tellalio.App.Protobuf.CreateMsgSignatureRequest request, grpc::CallOptions options)
       {
         // This returns at once. The caller awaits ResponseAsync for the result and disposes the
         // call to release it. A failed status is raised when the response is awaited.
@@ -329,7 +329,7 @@ namespace Tellalio.App.Protobuf {
        * 删除短信签名
        * 
        */
-      public virtual global::Google.Protobuf.WellKnownTypes.Empty DeleteMsgSignature(global::DeleteMsgSignatureRequest request, grpc::Metadata headers = null, global::System.DateTime? deadline = null, global::System.Threading.CancellationToken cancellationToken = default(global::System.Threading.CancellationToken))
+      public virtual global::Google.Protobuf.WellKnownTypes.Empty DeleteMsgSignature(global::Tellalio.App.Protobuf.DeleteMsgSignatureRequest request, grpc::Metadata headers = null, global::System.DateTime? deadline = null, global::System.Threading.CancellationToken cancellationToken = default(global::System.Threading.CancellationToken))
       {
         return DeleteMsgSignature(request, new grpc::CallOptions(headers, deadline, cancellationToken));
       }
@@ -338,7 +338,7 @@ namespace Tellalio.App.Protobuf {
        * 删除短信签名
        * 
        */
-      public virtual global::Google.Protobuf.WellKnownTypes.Empty DeleteMsgSignature(global::DeleteMsgSignatureRequest request, grpc::CallOptions options)
+      public virtual global::Google.Protobuf.WellKnownTypes.Empty DeleteMsgSignature(global::Tellalio.App.Protobuf.DeleteMsgSignatureRequest request, grpc::CallOptions options)
       {
         return CallInvoker.BlockingUnaryCall(__Method_DeleteMsgSignature, null, options, request);
       }
@@ -347,7 +347,7 @@ namespace Tellalio.App.Protobuf {
        * 删除短信签名
        * 
        */
-      public virtual grpc::AsyncUnaryCall<global::Google.Protobuf.WellKnownTypes.Empty> DeleteMsgSignatureAsync(global::DeleteMsgSignatureRequest request, grpc::Metadata headers = null, global::System.DateTime? deadline = null, global::System.Threading.CancellationToken cancellationToken = default(global::System.Threading.CancellationToken))
+      public virtual grpc::AsyncUnaryCall<global::Google.Protobuf.WellKnownTypes.Empty> DeleteMsgSignatureAsync(global::Tellalio.App.Protobuf.DeleteMsgSignatureRequest request, grpc::Metadata headers = null, global::System.DateTime? deadline = null, global::System.Threading.CancellationToken cancellationToken = default(global::System.Threading.CancellationToken))
       {
         return DeleteMsgSignatureAsync(request, new grpc::CallOptions(headers, deadline, cancellationToken));
       }
@@ -356,7 +356,7 @@ namespace Tellalio.App.Protobuf {
        * 删除短信签名
        * 
        */
-      public virtual grpc::AsyncUnaryCall<global::Google.Protobuf.WellKnownTypes.Empty> DeleteMsgSignatureAsync(global::DeleteMsgSignatureRequest request, grpc::CallOptions options)
+      public virtual grpc::AsyncUnaryCall<global::Google.Protobuf.WellKnownTypes.Empty> DeleteMsgSignatureAsync(global::Tellalio.App.Protobuf.DeleteMsgSignatureRequest request, grpc::CallOptions options)
       {
         return CallInvoker.AsyncUnaryCall(__Method_DeleteMsgSignature, null, options, request);
       }
@@ -365,7 +365,7 @@ namespace Tellalio.App.Protobuf {
        * 更新短信签名
        * 
        */
-      public virtual global::Google.Protobuf.WellKnownTypes.Empty UpdateMsgSignature(global::UpdateMsgSignatureRequest request, grpc::Metadata headers = null, global::System.DateTime? deadline = null, global::System.Threading.CancellationToken cancellationToken = default(global::System.Threading.CancellationToken))
+      public virtual global::Google.Protobuf.WellKnownTypes.Empty UpdateMsgSignature(global::Tellalio.App.Protobuf.UpdateMsgSignatureRequest request, grpc::Metadata headers = null, global::System.DateTime? deadline = null, global::System.Threading.CancellationToken cancellationToken = default(global::System.Threading.CancellationToken))
       {
         return UpdateMsgSignature(request, new grpc::CallOptions(headers, deadline, cancellationToken));
       }
@@ -374,7 +374,7 @@ namespace Tellalio.App.Protobuf {
        * 更新短信签名
        * 
        */
-      public virtual global::Google.Protobuf.WellKnownTypes.Empty UpdateMsgSignature(global::UpdateMsgSignatureRequest request, grpc::CallOptions options)
+      public virtual global::Google.Protobuf.WellKnownTypes.Empty UpdateMsgSignature(global::Tellalio.App.Protobuf.UpdateMsgSignatureRequest request, grpc::CallOptions options)
       {
         return CallInvoker.BlockingUnaryCall(__Method_UpdateMsgSignature, null, options, request);
       }
@@ -383,7 +383,7 @@ namespace Tellalio.App.Protobuf {
        * 更新短信签名
        * 
        */
-      public virtual grpc::AsyncUnaryCall<global::Google.Protobuf.WellKnownTypes.Empty> UpdateMsgSignatureAsync(global::UpdateMsgSignatureRequest request, grpc::Metadata headers = null, global::System.DateTime? deadline = null, global::System.Threading.CancellationToken cancellationToken = default(global::System.Threading.CancellationToken))
+      public virtual grpc::AsyncUnaryCall<global::Google.Protobuf.WellKnownTypes.Empty> UpdateMsgSignatureAsync(global::Tellalio.App.Protobuf.UpdateMsgSignatureRequest request, grpc::Metadata headers = null, global::System.DateTime? deadline = null, global::System.Threading.CancellationToken cancellationToken = default(global::System.Threading.CancellationToken))
       {
         return UpdateMsgSignatureAsync(request, new grpc::CallOptions(headers, deadline, cancellationToken));
       }
@@ -392,7 +392,7 @@ namespace Tellalio.App.Protobuf {
        * 更新短信签名
        * 
        */
-      public virtual grpc::AsyncUnaryCall<global::Google.Protobuf.WellKnownTypes.Empty> UpdateMsgSignatureAsync(global::UpdateMsgSignatureRequest request, grpc::CallOptions options)
+      public virtual grpc::AsyncUnaryCall<global::Google.Protobuf.WellKnownTypes.Empty> UpdateMsgSignatureAsync(global::Tellalio.App.Protobuf.UpdateMsgSignatureRequest request, grpc::CallOptions options)
       {
         return CallInvoker.AsyncUnaryCall(__Method_UpdateMsgSignature, null, options, request);
       }
@@ -401,7 +401,7 @@ namespace Tellalio.App.Protobuf {
        * 获取单个短信签名信息
        * 
        */
-      public virtual global::MsgSignature GetMsgSignature(global::MsgSignatureRequest request, grpc::Metadata headers = null, global::System.DateTime? deadline = null, global::System.Threading.CancellationToken cancellationToken = default(global::System.Threading.CancellationToken))
+      public virtual global::Tellalio.App.Protobuf.MsgSignature GetMsgSignature(global::Tellalio.App.Protobuf.MsgSignatureRequest request, grpc::Metadata headers = null, global::System.DateTime? deadline = null, global::System.Threading.CancellationToken cancellationToken = default(global::System.Threading.CancellationToken))
       {
         return GetMsgSignature(request, new grpc::CallOptions(headers, deadline, cancellationToken));
       }
@@ -410,7 +410,7 @@ namespace Tellalio.App.Protobuf {
        * 获取单个短信签名信息
        * 
        */
-      public virtual global::MsgSignature GetMsgSignature(global::MsgSignatureRequest request, grpc::CallOptions options)
+      public virtual global::Tellalio.App.Protobuf.MsgSignature GetMsgSignature(global::Tellalio.App.Protobuf.MsgSignatureRequest request, grpc::CallOptions options)
       {
         return CallInvoker.BlockingUnaryCall(__Method_GetMsgSignature, null, options, request);
       }
@@ -419,7 +419,7 @@ namespace Tellalio.App.Protobuf {
        * 获取单个短信签名信息
        * 
        */
-      public virtual grpc::AsyncUnaryCall<global::MsgSignature> GetMsgSignatureAsync(global::MsgSignatureRequest request, grpc::Metadata headers = null, global::System.DateTime? deadline = null, global::System.Threading.CancellationToken cancellationToken = default(global::System.Threading.CancellationToken))
+      public virtual grpc::AsyncUnaryCall<global::Tellalio.App.Protobuf.MsgSignature> GetMsgSignatureAsync(global::Tellalio.App.Protobuf.MsgSignatureRequest request, grpc::Metadata headers = null, global::System.DateTime? deadline = null, global::System.Threading.CancellationToken cancellationToken = default(global::System.Threading.CancellationToken))
       {
         return GetMsgSignatureAsync(request, new grpc::CallOptions(headers, deadline, cancellationToken));
       }
@@ -428,7 +428,7 @@ namespace Tellalio.App.Protobuf {
        * 获取单个短信签名信息
        * 
        */
-      public virtual grpc::AsyncUnaryCall<global::MsgSignature> GetMsgSignatureAsync(global::MsgSignatureRequest request, grpc::CallOptions options)
+      public virtual grpc::AsyncUnaryCall<global::Tellalio.App.Protobuf.MsgSignature> GetMsgSignatureAsync(global::Tellalio.App.Protobuf.MsgSignatureRequest request, grpc::CallOptions options)
       {
         return CallInvoker.AsyncUnaryCall(__Method_GetMsgSignature, null, options, request);
       }
@@ -437,7 +437,7 @@ namespace Tellalio.App.Protobuf {
        * 获取短信签名列表
        * 
        */
-      public virtual global::ListMsgSignature GetListMsgSignature(global::ListMsgSignatureRequest request, grpc::Metadata headers = null, global::System.DateTime? deadline = null, global::System.Threading.CancellationToken cancellationToken = default(global::System.Threading.CancellationToken))
+      public virtual global::Tellalio.App.Protobuf.ListMsgSignature GetListMsgSignature(global::Tellalio.App.Protobuf.ListMsgSignatureRequest request, grpc::Metadata headers = null, global::System.DateTime? deadline = null, global::System.Threading.CancellationToken cancellationToken = default(global::System.Threading.CancellationToken))
       {
         return GetListMsgSignature(request, new grpc::CallOptions(headers, deadline, cancellationToken));
       }
@@ -446,7 +446,7 @@ namespace Tellalio.App.Protobuf {
        * 获取短信签名列表
        * 
        */
-      public virtual global::ListMsgSignature GetListMsgSignature(global::ListMsgSignatureRequest request, grpc::CallOptions options)
+      public virtual global::Tellalio.App.Protobuf.ListMsgSignature GetListMsgSignature(global::Tellalio.App.Protobuf.ListMsgSignatureRequest request, grpc::CallOptions options)
       {
         return CallInvoker.BlockingUnaryCall(__Method_GetListMsgSignature, null, options, request);
       }
@@ -455,7 +455,7 @@ namespace Tellalio.App.Protobuf {
        * 获取短信签名列表
        * 
        */
-      public virtual grpc::AsyncUnaryCall<global::ListMsgSignature> GetListMsgSignatureAsync(global::ListMsgSignatureRequest request, grpc::Metadata headers = null, global::System.DateTime? deadline = null, global::System.Threading.CancellationToken cancellationToken = default(global::System.Threading.CancellationToken))
+      public virtual grpc::AsyncUnaryCall<global::Tellalio.App.Protobuf.ListMsgSignature> GetListMsgSignatureAsync(global::Tellalio.App.Protobuf.ListMsgSignatureRequest request, grpc::Metadata headers = null, global::System.DateTime? deadline = null, global::System.Threading.CancellationToken cancellationToken = default(global::System.Threading.CancellationToken))
       {
         return GetListMsgSignatureAsync(request, new grpc::CallOptions(headers, deadline, cancellationToken));
       }
@@ -464,7 +464,7 @@ namespace Tellalio.App.Protobuf {
        * 获取短信签名列表
        * 
        */
-      public virtual grpc::AsyncUnaryCall<global::ListMsgSignature> GetListMsgSignatureAsync(global::ListMsgSignatureRequest request, grpc::CallOptions options)
+      public virtual grpc::AsyncUnaryCall<global::Tellalio.App.Protobuf.ListMsgSignature> GetListMsgSignatureAsync(global::Tellalio.App.Protobuf.ListMsgSignatureRequest request, grpc::CallOptions options)
       {
         return CallInvoker.AsyncUnaryCall(__Method_GetListMsgSignature, null, options, request);
       }
@@ -473,7 +473,7 @@ namespace Tellalio.App.Protobuf {
        * 获取完整列表数据(用于前端加载下拉列表)
        * 
        */
-      public virtual global::ListMsgSignaturePlus GetAllListMsgSignature(global::AllListMsgSignatureRequest request, grpc::Metadata headers = null, global::System.DateTime? deadline = null, global::System.Threading.CancellationToken cancellationToken = default(global::System.Threading.CancellationToken))
+      public virtual global::Tellalio.App.Protobuf.ListMsgSignaturePlus GetAllListMsgSignature(global::Tellalio.App.Protobuf.AllListMsgSignatureRequest request, grpc::Metadata headers = null, global::System.DateTime? deadline = null, global::System.Threading.CancellationToken cancellationToken = default(global::System.Threading.CancellationToken))
       {
         return GetAllListMsgSignature(request, new grpc::CallOptions(headers, deadline, cancellationToken));
       }
@@ -482,7 +482,7 @@ namespace Tellalio.App.Protobuf {
        * 获取完整列表数据(用于前端加载下拉列表)
        * 
        */
-      public virtual global::ListMsgSignaturePlus GetAllListMsgSignature(global::AllListMsgSignatureRequest request, grpc::CallOptions options)
+      public virtual global::Tellalio.App.Protobuf.ListMsgSignaturePlus GetAllListMsgSignature(global::Tellalio.App.Protobuf.AllListMsgSignatureRequest request, grpc::CallOptions options)
       {
         return CallInvoker.BlockingUnaryCall(__Method_GetAllListMsgSignature, null, options, request);
       }
@@ -491,7 +491,7 @@ namespace Tellalio.App.Protobuf {
        * 获取完整列表数据(用于前端加载下拉列表)
        * 
        */
-      public virtual grpc::AsyncUnaryCall<global::ListMsgSignaturePlus> GetAllListMsgSignatureAsync(global::AllListMsgSignatureRequest request, grpc::Metadata headers = null, global::System.DateTime? deadline = null, global::System.Threading.CancellationToken cancellationToken = default(global::System.Threading.CancellationToken))
+      public virtual grpc::AsyncUnaryCall<global::Tellalio.App.Protobuf.ListMsgSignaturePlus> GetAllListMsgSignatureAsync(global::Tellalio.App.Protobuf.AllListMsgSignatureRequest request, grpc::Metadata headers = null, global::System.DateTime? deadline = null, global::System.Threading.CancellationToken cancellationToken = default(global::System.Threading.CancellationToken))
       {
         return GetAllListMsgSignatureAsync(request, new grpc::CallOptions(headers, deadline, cancellationToken));
       }
@@ -500,7 +500,7 @@ namespace Tellalio.App.Protobuf {
        * 获取完整列表数据(用于前端加载下拉列表)
        * 
        */
-      public virtual grpc::AsyncUnaryCall<global::ListMsgSignaturePlus> GetAllListMsgSignatureAsync(global::AllListMsgSignatureRequest request, grpc::CallOptions options)
+      public virtual grpc::AsyncUnaryCall<global::Tellalio.App.Protobuf.ListMsgSignaturePlus> GetAllListMsgSignatureAsync(global::Tellalio.App.Protobuf.AllListMsgSignatureRequest request, grpc::CallOptions options)
       {
         return CallInvoker.AsyncUnaryCall(__Method_GetAllListMsgSignature, null, options, request);
       }
@@ -509,7 +509,7 @@ namespace Tellalio.App.Protobuf {
        * 审核短信签名
        * 
        */
-      public virtual global::Google.Protobuf.WellKnownTypes.Empty VerifyMsgSignature(global::VerifyMsgSignatureRequest request, grpc::Metadata headers = null, global::System.DateTime? deadline = null, global::System.Threading.CancellationToken cancellationToken = default(global::System.Threading.CancellationToken))
+      public virtual global::Google.Protobuf.WellKnownTypes.Empty VerifyMsgSignature(global::Tellalio.App.Protobuf.VerifyMsgSignatureRequest request, grpc::Metadata headers = null, global::System.DateTime? deadline = null, global::System.Threading.CancellationToken cancellationToken = default(global::System.Threading.CancellationToken))
       {
         return VerifyMsgSignature(request, new grpc::CallOptions(headers, deadline, cancellationToken));
       }
@@ -518,7 +518,7 @@ namespace Tellalio.App.Protobuf {
        * 审核短信签名
        * 
        */
-      public virtual global::Google.Protobuf.WellKnownTypes.Empty VerifyMsgSignature(global::VerifyMsgSignatureRequest request, grpc::CallOptions options)
+      public virtual global::Google.Protobuf.WellKnownTypes.Empty VerifyMsgSignature(global::Tellalio.App.Protobuf.VerifyMsgSignatureRequest request, grpc::CallOptions options)
       {
         return CallInvoker.BlockingUnaryCall(__Method_VerifyMsgSignature, null, options, request);
       }
@@ -527,7 +527,7 @@ namespace Tellalio.App.Protobuf {
        * 审核短信签名
        * 
        */
-      public virtual grpc::AsyncUnaryCall<global::Google.Protobuf.WellKnownTypes.Empty> VerifyMsgSignatureAsync(global::VerifyMsgSignatureRequest request, grpc::Metadata headers = null, global::System.DateTime? deadline = null, global::System.Threading.CancellationToken cancellationToken = default(global::System.Threading.CancellationToken))
+      public virtual grpc::AsyncUnaryCall<global::Google.Protobuf.WellKnownTypes.Empty> VerifyMsgSignatureAsync(global::Tellalio.App.Protobuf.VerifyMsgSignatureRequest request, grpc::Metadata headers = null, global::System.DateTime? deadline = null, global::System.Threading.CancellationToken cancellationToken = default(global::System.Threading.CancellationToken))
       {
         return VerifyMsgSignatureAsync(request, new grpc::CallOptions(headers, deadline, cancellationToken));
       }
@@ -536,7 +536,7 @@ namespace Tellalio.App.Protobuf {
        * 审核短信签名
        * 
        */
-      public virtual grpc::AsyncUnaryCall<global::Google.Protobuf.WellKnownTypes.Empty> VerifyMsgSignatureAsync(global::VerifyMsgSignatureRequest request, grpc::CallOptions options)
+      public virtual grpc::AsyncUnaryCall<global::Google.Protobuf.WellKnownTypes.Empty> VerifyMsgSignatureAsync(global::Tellalio.App.Protobuf.VerifyMsgSignatureRequest request, grpc::CallOptions options)
       {
         return CallInvoker.AsyncUnaryCall(__Method_VerifyMsgSignature, null, options, request);
       }
@@ -546,7 +546,7 @@ namespace Tellalio.App.Protobuf {
        * 创建短信模版
        * 
        */
-      public virtual global::Google.Protobuf.WellKnownTypes.Empty CreateMsgTemplate(global::CreateMsgTemplateRequest request, grpc::Metadata headers = null, global::System.DateTime? deadline = null, global::System.Threading.CancellationToken cancellationToken = default(global::System.Threading.CancellationToken))
+      public virtual global::Google.Protobuf.WellKnownTypes.Empty CreateMsgTemplate(global::Tellalio.App.Protobuf.CreateMsgTemplateRequest request, grpc::Metadata headers = null, global::System.DateTime? deadline = null, global::System.Threading.CancellationToken cancellationToken = default(global::System.Threading.CancellationToken))
       {
         return CreateMsgTemplate(request, new grpc::CallOptions(headers, deadline, cancellationToken));
       }
@@ -555,7 +555,7 @@ namespace Tellalio.App.Protobuf {
        * 创建短信模版
        * 
        */
-      public virtual global::Google.Protobuf.WellKnownTypes.Empty CreateMsgTemplate(global::CreateMsgTemplateRequest request, grpc::CallOptions options)
+      public virtual global::Google.Protobuf.WellKnownTypes.Empty CreateMsgTemplate(global::Tellalio.App.Protobuf.CreateMsgTemplateRequest request, grpc::CallOptions options)
       {
         return CallInvoker.BlockingUnaryCall(__Method_CreateMsgTemplate, null, options, request);
       }
@@ -564,7 +564,7 @@ namespace Tellalio.App.Protobuf {
        * 创建短信模版
        * 
        */
-      public virtual grpc::AsyncUnaryCall<global::Google.Protobuf.WellKnownTypes.Empty> CreateMsgTemplateAsync(global::CreateMsgTemplateRequest request, grpc::Metadata headers = null, global::System.DateTime? deadline = null, global::System.Threading.CancellationToken cancellationToken = default(global::System.Threading.CancellationToken))
+      public virtual grpc::AsyncUnaryCall<global::Google.Protobuf.WellKnownTypes.Empty> CreateMsgTemplateAsync(global::Tellalio.App.Protobuf.CreateMsgTemplateRequest request, grpc::Metadata headers = null, global::System.DateTime? deadline = null, global::System.Threading.CancellationToken cancellationToken = default(global::System.Threading.CancellationToken))
       {
         return CreateMsgTemplateAsync(request, new grpc::CallOptions(headers, deadline, cancellationToken));
       }
@@ -573,7 +573,7 @@ namespace Tellalio.App.Protobuf {
        * 创建短信模版
        * 
        */
-      public virtual grpc::AsyncUnaryCall<global::Google.Protobuf.WellKnownTypes.Empty> CreateMsgTemplateAsync(global::CreateMsgTemplateRequest request, grpc::CallOptions options)
+      public virtual grpc::AsyncUnaryCall<global::Google.Protobuf.WellKnownTypes.Empty> CreateMsgTemplateAsync(global::Tellalio.App.Protobuf.CreateMsgTemplateRequest request, grpc::CallOptions options)
       {
         return CallInvoker.AsyncUnaryCall(__Method_CreateMsgTemplate, null, options, request);
       }
@@ -582,7 +582,7 @@ namespace Tellalio.App.Protobuf {
        * 删除短信模版
        * 
        */
-      public virtual global::Google.Protobuf.WellKnownTypes.Empty DeleteMsgTemplate(global::DeleteMsgTemplateRequest request, grpc::Metadata headers = null, global::System.DateTime? deadline = null, global::System.Threading.CancellationToken cancellationToken = default(global::System.Threading.CancellationToken))
+      public virtual global::Google.Protobuf.WellKnownTypes.Empty DeleteMsgTemplate(global::Tellalio.App.Protobuf.DeleteMsgTemplateRequest request, grpc::Metadata headers = null, global::System.DateTime? deadline = null, global::System.Threading.CancellationToken cancellationToken = default(global::System.Threading.CancellationToken))
       {
         return DeleteMsgTemplate(request, new grpc::CallOptions(headers, deadline, cancellationToken));
       }
@@ -591,7 +591,7 @@ namespace Tellalio.App.Protobuf {
        * 删除短信模版
        * 
        */
-      public virtual global::Google.Protobuf.WellKnownTypes.Empty DeleteMsgTemplate(global::DeleteMsgTemplateRequest request, grpc::CallOptions options)
+      public virtual global::Google.Protobuf.WellKnownTypes.Empty DeleteMsgTemplate(global::Tellalio.App.Protobuf.DeleteMsgTemplateRequest request, grpc::CallOptions options)
       {
         return CallInvoker.BlockingUnaryCall(__Method_DeleteMsgTemplate, null, options, request);
       }
@@ -600,7 +600,7 @@ namespace Tellalio.App.Protobuf {
        * 删除短信模版
        * 
        */
-      public virtual grpc::AsyncUnaryCall<global::Google.Protobuf.WellKnownTypes.Empty> DeleteMsgTemplateAsync(global::DeleteMsgTemplateRequest request, grpc::Metadata headers = null, global::System.DateTime? deadline = null, global::System.Threading.CancellationToken cancellationToken = default(global::System.Threading.CancellationToken))
+      public virtual grpc::AsyncUnaryCall<global::Google.Protobuf.WellKnownTypes.Empty> DeleteMsgTemplateAsync(global::Tellalio.App.Protobuf.DeleteMsgTemplateRequest request, grpc::Metadata headers = null, global::System.DateTime? deadline = null, global::System.Threading.CancellationToken cancellationToken = default(global::System.Threading.CancellationToken))
       {
         return DeleteMsgTemplateAsync(request, new grpc::CallOptions(headers, deadline, cancellationToken));
       }
@@ -609,7 +609,7 @@ namespace Tellalio.App.Protobuf {
        * 删除短信模版
        * 
        */
-      public virtual grpc::AsyncUnaryCall<global::Google.Protobuf.WellKnownTypes.Empty> DeleteMsgTemplateAsync(global::DeleteMsgTemplateRequest request, grpc::CallOptions options)
+      public virtual grpc::AsyncUnaryCall<global::Google.Protobuf.WellKnownTypes.Empty> DeleteMsgTemplateAsync(global::Tellalio.App.Protobuf.DeleteMsgTemplateRequest request, grpc::CallOptions options)
       {
         return CallInvoker.AsyncUnaryCall(__Method_DeleteMsgTemplate, null, options, request);
       }
@@ -618,7 +618,7 @@ namespace Tellalio.App.Protobuf {
        * 更新短信模版
        * 
        */
-      public virtual global::Google.Protobuf.WellKnownTypes.Empty UpdateMsgTemplate(global::UpdateMsgTemplateRequest request, grpc::Metadata headers = null, global::System.DateTime? deadline = null, global::System.Threading.CancellationToken cancellationToken = default(global::System.Threading.CancellationToken))
+      public virtual global::Google.Protobuf.WellKnownTypes.Empty UpdateMsgTemplate(global::Tellalio.App.Protobuf.UpdateMsgTemplateRequest request, grpc::Metadata headers = null, global::System.DateTime? deadline = null, global::System.Threading.CancellationToken cancellationToken = default(global::System.Threading.CancellationToken))
       {
         return UpdateMsgTemplate(request, new grpc::CallOptions(headers, deadline, cancellationToken));
       }
@@ -627,7 +627,7 @@ namespace Tellalio.App.Protobuf {
        * 更新短信模版
        * 
        */
-      public virtual global::Google.Protobuf.WellKnownTypes.Empty UpdateMsgTemplate(global::UpdateMsgTemplateRequest request, grpc::CallOptions options)
+      public virtual global::Google.Protobuf.WellKnownTypes.Empty UpdateMsgTemplate(global::Tellalio.App.Protobuf.UpdateMsgTemplateRequest request, grpc::CallOptions options)
       {
         return CallInvoker.BlockingUnaryCall(__Method_UpdateMsgTemplate, null, options, request);
       }
@@ -636,7 +636,7 @@ namespace Tellalio.App.Protobuf {
        * 更新短信模版
        * 
        */
-      public virtual grpc::AsyncUnaryCall<global::Google.Protobuf.WellKnownTypes.Empty> UpdateMsgTemplateAsync(global::UpdateMsgTemplateRequest request, grpc::Metadata headers = null, global::System.DateTime? deadline = null, global::System.Threading.CancellationToken cancellationToken = default(global::System.Threading.CancellationToken))
+      public virtual grpc::AsyncUnaryCall<global::Google.Protobuf.WellKnownTypes.Empty> UpdateMsgTemplateAsync(global::Tellalio.App.Protobuf.UpdateMsgTemplateRequest request, grpc::Metadata headers = null, global::System.DateTime? deadline = null, global::System.Threading.CancellationToken cancellationToken = default(global::System.Threading.CancellationToken))
       {
         return UpdateMsgTemplateAsync(request, new grpc::CallOptions(headers, deadline, cancellationToken));
       }
@@ -645,7 +645,7 @@ namespace Tellalio.App.Protobuf {
        * 更新短信模版
        * 
        */
-      public virtual grpc::AsyncUnaryCall<global::Google.Protobuf.WellKnownTypes.Empty> UpdateMsgTemplateAsync(global::UpdateMsgTemplateRequest request, grpc::CallOptions options)
+      public virtual grpc::AsyncUnaryCall<global::Google.Protobuf.WellKnownTypes.Empty> UpdateMsgTemplateAsync(global::Tellalio.App.Protobuf.UpdateMsgTemplateRequest request, grpc::CallOptions options)
       {
         return CallInvoker.AsyncUnaryCall(__Method_UpdateMsgTemplate, null, options, request);
       }
@@ -654,7 +654,7 @@ namespace Tellalio.App.Protobuf {
        * 更改短信模版备注
        * 
        */
-      public virtual global::Google.Protobuf.WellKnownTypes.Empty ChangeMsgTemplateRemark(global::ChangeMsgTemplateRemarkRequest request, grpc::Metadata headers = null, global::System.DateTime? deadline = null, global::System.Threading.CancellationToken cancellationToken = default(global::System.Threading.CancellationToken))
+      public virtual global::Google.Protobuf.WellKnownTypes.Empty ChangeMsgTemplateRemark(global::Tellalio.App.Protobuf.ChangeMsgTemplateRemarkRequest request, grpc::Metadata headers = null, global::System.DateTime? deadline = null, global::System.Threading.CancellationToken cancellationToken = default(global::System.Threading.CancellationToken))
       {
         return ChangeMsgTemplateRemark(request, new grpc::CallOptions(headers, deadline, cancellationToken));
       }
@@ -663,7 +663,7 @@ namespace Tellalio.App.Protobuf {
        * 更改短信模版备注
        * 
        */
-      public virtual global::Google.Protobuf.WellKnownTypes.Empty ChangeMsgTemplateRemark(global::ChangeMsgTemplateRemarkRequest request, grpc::CallOptions options)
+      public virtual global::Google.Protobuf.WellKnownTypes.Empty ChangeMsgTemplateRemark(global::Tellalio.App.Protobuf.ChangeMsgTemplateRemarkRequest request, grpc::CallOptions options)
       {
         return CallInvoker.BlockingUnaryCall(__Method_ChangeMsgTemplateRemark, null, options, request);
       }
@@ -672,7 +672,7 @@ namespace Tellalio.App.Protobuf {
        * 更改短信模版备注
        * 
        */
-      public virtual grpc::AsyncUnaryCall<global::Google.Protobuf.WellKnownTypes.Empty> ChangeMsgTemplateRemarkAsync(global::ChangeMsgTemplateRemarkRequest request, grpc::Metadata headers = null, global::System.DateTime? deadline = null, global::System.Threading.CancellationToken cancellationToken = default(global::System.Threading.CancellationToken))
+      public virtual grpc::AsyncUnaryCall<global::Google.Protobuf.WellKnownTypes.Empty> ChangeMsgTemplateRemarkAsync(global::Tellalio.App.Protobuf.ChangeMsgTemplateRemarkRequest request, grpc::Metadata headers = null, global::System.DateTime? deadline = null, global::System.Threading.CancellationToken cancellationToken = default(global::System.Threading.CancellationToken))
       {
         return ChangeMsgTemplateRemarkAsync(request, new grpc::CallOptions(headers, deadline, cancellationToken));
       }
@@ -681,7 +681,7 @@ namespace Tellalio.App.Protobuf {
        * 更改短信模版备注
        * 
        */
-      public virtual grpc::AsyncUnaryCall<global::Google.Protobuf.WellKnownTypes.Empty> ChangeMsgTemplateRemarkAsync(global::ChangeMsgTemplateRemarkRequest request, grpc::CallOptions options)
+      public virtual grpc::AsyncUnaryCall<global::Google.Protobuf.WellKnownTypes.Empty> ChangeMsgTemplateRemarkAsync(global::Tellalio.App.Protobuf.ChangeMsgTemplateRemarkRequest request, grpc::CallOptions options)
       {
         return CallInvoker.AsyncUnaryCall(__Method_ChangeMsgTemplateRemark, null, options, request);
       }
@@ -690,7 +690,7 @@ namespace Tellalio.App.Protobuf {
        * 获取单个短信模版信息
        * 
        */
-      public virtual global::MsgTemplate GetMsgTemplate(global::MsgTemplateRequest request, grpc::Metadata headers = null, global::System.DateTime? deadline = null, global::System.Threading.CancellationToken cancellationToken = default(global::System.Threading.CancellationToken))
+      public virtual global::Tellalio.App.Protobuf.MsgTemplate GetMsgTemplate(global::Tellalio.App.Protobuf.MsgTemplateRequest request, grpc::Metadata headers = null, global::System.DateTime? deadline = null, global::System.Threading.CancellationToken cancellationToken = default(global::System.Threading.CancellationToken))
       {
         return GetMsgTemplate(request, new grpc::CallOptions(headers, deadline, cancellationToken));
       }
@@ -699,7 +699,7 @@ namespace Tellalio.App.Protobuf {
        * 获取单个短信模版信息
        * 
        */
-      public virtual global::MsgTemplate GetMsgTemplate(global::MsgTemplateRequest request, grpc::CallOptions options)
+      public virtual global::Tellalio.App.Protobuf.MsgTemplate GetMsgTemplate(global::Tellalio.App.Protobuf.MsgTemplateRequest request, grpc::CallOptions options)
       {
         return CallInvoker.BlockingUnaryCall(__Method_GetMsgTemplate, null, options, request);
       }
@@ -708,7 +708,7 @@ namespace Tellalio.App.Protobuf {
        * 获取单个短信模版信息
        * 
        */
-      public virtual grpc::AsyncUnaryCall<global::MsgTemplate> GetMsgTemplateAsync(global::MsgTemplateRequest request, grpc::Metadata headers = null, global::System.DateTime? deadline = null, global::System.Threading.CancellationToken cancellationToken = default(global::System.Threading.CancellationToken))
+      public virtual grpc::AsyncUnaryCall<global::Tellalio.App.Protobuf.MsgTemplate> GetMsgTemplateAsync(global::Tellalio.App.Protobuf.MsgTemplateRequest request, grpc::Metadata headers = null, global::System.DateTime? deadline = null, global::System.Threading.CancellationToken cancellationToken = default(global::System.Threading.CancellationToken))
       {
         return GetMsgTemplateAsync(request, new grpc::CallOptions(headers, deadline, cancellationToken));
       }
@@ -717,7 +717,7 @@ namespace Tellalio.App.Protobuf {
        * 获取单个短信模版信息
        * 
        */
-      public virtual grpc::AsyncUnaryCall<global::MsgTemplate> GetMsgTemplateAsync(global::MsgTemplateRequest request, grpc::CallOptions options)
+      public virtual grpc::AsyncUnaryCall<global::Tellalio.App.Protobuf.MsgTemplate> GetMsgTemplateAsync(global::Tellalio.App.Protobuf.MsgTemplateRequest request, grpc::CallOptions options)
       {
         return CallInvoker.AsyncUnaryCall(__Method_GetMsgTemplate, null, options, request);
       }
@@ -726,7 +726,7 @@ namespace Tellalio.App.Protobuf {
        * 获取短信模版列表
        * 
        */
-      public virtual global::ListMsgTemplate GetListMsgTemplate(global::ListMsgTemplateRequest request, grpc::Metadata headers = null, global::System.DateTime? deadline = null, global::System.Threading.CancellationToken cancellationToken = default(global::System.Threading.CancellationToken))
+      public virtual global::Tellalio.App.Protobuf.ListMsgTemplate GetListMsgTemplate(global::Tellalio.App.Protobuf.ListMsgTemplateRequest request, grpc::Metadata headers = null, global::System.DateTime? deadline = null, global::System.Threading.CancellationToken cancellationToken = default(global::System.Threading.CancellationToken))
       {
         return GetListMsgTemplate(request, new grpc::CallOptions(headers, deadline, cancellationToken));
       }
@@ -735,7 +735,7 @@ namespace Tellalio.App.Protobuf {
        * 获取短信模版列表
        * 
        */
-      public virtual global::ListMsgTemplate GetListMsgTemplate(global::ListMsgTemplateRequest request, grpc::CallOptions options)
+      public virtual global::Tellalio.App.Protobuf.ListMsgTemplate GetListMsgTemplate(global::Tellalio.App.Protobuf.ListMsgTemplateRequest request, grpc::CallOptions options)
       {
         return CallInvoker.BlockingUnaryCall(__Method_GetListMsgTemplate, null, options, request);
       }
@@ -744,7 +744,7 @@ namespace Tellalio.App.Protobuf {
        * 获取短信模版列表
        * 
        */
-      public virtual grpc::AsyncUnaryCall<global::ListMsgTemplate> GetListMsgTemplateAsync(global::ListMsgTemplateRequest request, grpc::Metadata headers = null, global::System.DateTime? deadline = null, global::System.Threading.CancellationToken cancellationToken = default(global::System.Threading.CancellationToken))
+      public virtual grpc::AsyncUnaryCall<global::Tellalio.App.Protobuf.ListMsgTemplate> GetListMsgTemplateAsync(global::Tellalio.App.Protobuf.ListMsgTemplateRequest request, grpc::Metadata headers = null, global::System.DateTime? deadline = null, global::System.Threading.CancellationToken cancellationToken = default(global::System.Threading.CancellationToken))
       {
         return GetListMsgTemplateAsync(request, new grpc::CallOptions(headers, deadline, cancellationToken));
       }
@@ -753,7 +753,7 @@ namespace Tellalio.App.Protobuf {
        * 获取短信模版列表
        * 
        */
-      public virtual grpc::AsyncUnaryCall<global::ListMsgTemplate> GetListMsgTemplateAsync(global::ListMsgTemplateRequest request, grpc::CallOptions options)
+      public virtual grpc::AsyncUnaryCall<global::Tellalio.App.Protobuf.ListMsgTemplate> GetListMsgTemplateAsync(global::Tellalio.App.Protobuf.ListMsgTemplateRequest request, grpc::CallOptions options)
       {
         return CallInvoker.AsyncUnaryCall(__Method_GetListMsgTemplate, null, options, request);
       }
@@ -762,7 +762,7 @@ namespace Tellalio.App.Protobuf {
        * 模糊搜索短信模版列表
        * 
        */
-      public virtual global::ListMsgTemplate SearchListMesTemplate(global::SearchListMsgTemplateRequest request, grpc::Metadata headers = null, global::System.DateTime? deadline = null, global::System.Threading.CancellationToken cancellationToken = default(global::System.Threading.CancellationToken))
+      public virtual global::Tellalio.App.Protobuf.ListMsgTemplate SearchListMesTemplate(global::Tellalio.App.Protobuf.SearchListMsgTemplateRequest request, grpc::Metadata headers = null, global::System.DateTime? deadline = null, global::System.Threading.CancellationToken cancellationToken = default(global::System.Threading.CancellationToken))
       {
         return SearchListMesTemplate(request, new grpc::CallOptions(headers, deadline, cancellationToken));
       }
@@ -771,7 +771,7 @@ namespace Tellalio.App.Protobuf {
        * 模糊搜索短信模版列表
        * 
        */
-      public virtual global::ListMsgTemplate SearchListMesTemplate(global::SearchListMsgTemplateRequest request, grpc::CallOptions options)
+      public virtual global::Tellalio.App.Protobuf.ListMsgTemplate SearchListMesTemplate(global::Tellalio.App.Protobuf.SearchListMsgTemplateRequest request, grpc::CallOptions options)
       {
         return CallInvoker.BlockingUnaryCall(__Method_SearchListMesTemplate, null, options, request);
       }
@@ -780,7 +780,7 @@ namespace Tellalio.App.Protobuf {
        * 模糊搜索短信模版列表
        * 
        */
-      public virtual grpc::AsyncUnaryCall<global::ListMsgTemplate> SearchListMesTemplateAsync(global::SearchListMsgTemplateRequest request, grpc::Metadata headers = null, global::System.DateTime? deadline = null, global::System.Threading.CancellationToken cancellationToken = default(global::System.Threading.CancellationToken))
+      public virtual grpc::AsyncUnaryCall<global::Tellalio.App.Protobuf.ListMsgTemplate> SearchListMesTemplateAsync(global::Tellalio.App.Protobuf.SearchListMsgTemplateRequest request, grpc::Metadata headers = null, global::System.DateTime? deadline = null, global::System.Threading.CancellationToken cancellationToken = default(global::System.Threading.CancellationToken))
       {
         return SearchListMesTemplateAsync(request, new grpc::CallOptions(headers, deadline, cancellationToken));
       }
@@ -789,7 +789,7 @@ namespace Tellalio.App.Protobuf {
        * 模糊搜索短信模版列表
        * 
        */
-      public virtual grpc::AsyncUnaryCall<global::ListMsgTemplate> SearchListMesTemplateAsync(global::SearchListMsgTemplateRequest request, grpc::CallOptions options)
+      public virtual grpc::AsyncUnaryCall<global::Tellalio.App.Protobuf.ListMsgTemplate> SearchListMesTemplateAsync(global::Tellalio.App.Protobuf.SearchListMsgTemplateRequest request, grpc::CallOptions options)
       {
         return CallInvoker.AsyncUnaryCall(__Method_SearchListMesTemplate, null, options, request);
       }
@@ -799,7 +799,7 @@ namespace Tellalio.App.Protobuf {
        * 短信单发
        * 
        */
-      public virtual global::SingleSend MsgSend(global::SingleSendRequest request, grpc::Metadata headers = null, global::System.DateTime? deadline = null, global::System.Threading.CancellationToken cancellationToken = default(global::System.Threading.CancellationToken))
+      public virtual global::Tellalio.App.Protobuf.SingleSend MsgSend(global::Tellalio.App.Protobuf.SingleSendRequest request, grpc::Metadata headers = null, global::System.DateTime? deadline = null, global::System.Threading.CancellationToken cancellationToken = default(global::System.Threading.CancellationToken))
       {
         return MsgSend(request, new grpc::CallOptions(headers, deadline, cancellationToken));
       }
@@ -808,7 +808,7 @@ namespace Tellalio.App.Protobuf {
        * 短信单发
        * 
        */
-      public virtual global::SingleSend MsgSend(global::SingleSendRequest request, grpc::CallOptions options)
+      public virtual global::Tellalio.App.Protobuf.SingleSend MsgSend(global::Tellalio.App.Protobuf.SingleSendRequest request, grpc::CallOptions options)
       {
         return CallInvoker.BlockingUnaryCall(__Method_MsgSend, null, options, request);
       }
@@ -817,7 +817,7 @@ namespace Tellalio.App.Protobuf {
        * 短信单发
        * 
        */
-      public virtual grpc::AsyncUnaryCall<global::SingleSend> MsgSendAsync(global::SingleSendRequest request, grpc::Metadata headers = null, global::System.DateTime? deadline = null, global::System.Threading.CancellationToken cancellationToken = default(global::System.Threading.CancellationToken))
+      public virtual grpc::AsyncUnaryCall<global::Tellalio.App.Protobuf.SingleSend> MsgSendAsync(global::Tellalio.App.Protobuf.SingleSendRequest request, grpc::Metadata headers = null, global::System.DateTime? deadline = null, global::System.Threading.CancellationToken cancellationToken = default(global::System.Threading.CancellationToken))
       {
         return MsgSendAsync(request, new grpc::CallOptions(headers, deadline, cancellationToken));
       }
@@ -826,7 +826,7 @@ namespace Tellalio.App.Protobuf {
        * 短信单发
        * 
        */
-      public virtual grpc::AsyncUnaryCall<global::SingleSend> MsgSendAsync(global::SingleSendRequest request, grpc::CallOptions options)
+      public virtual grpc::AsyncUnaryCall<global::Tellalio.App.Protobuf.SingleSend> MsgSendAsync(global::Tellalio.App.Protobuf.SingleSendRequest request, grpc::CallOptions options)
       {
         return CallInvoker.AsyncUnaryCall(__Method_MsgSend, null, options, request);
       }
@@ -835,7 +835,7 @@ namespace Tellalio.App.Protobuf {
        * 短信群发
        * 
        */
-      public virtual global::Google.Protobuf.WellKnownTypes.Empty MsgMultiSend(global::MultiSendRequest request, grpc::Metadata headers = null, global::System.DateTime? deadline = null, global::System.Threading.CancellationToken cancellationToken = default(global::System.Threading.CancellationToken))
+      public virtual global::Google.Protobuf.WellKnownTypes.Empty MsgMultiSend(global::Tellalio.App.Protobuf.MultiSendRequest request, grpc::Metadata headers = null, global::System.DateTime? deadline = null, global::System.Threading.CancellationToken cancellationToken = default(global::System.Threading.CancellationToken))
       {
         return MsgMultiSend(request, new grpc::CallOptions(headers, deadline, cancellationToken));
       }
@@ -844,7 +844,7 @@ namespace Tellalio.App.Protobuf {
        * 短信群发
        * 
        */
-      public virtual global::Google.Protobuf.WellKnownTypes.Empty MsgMultiSend(global::MultiSendRequest request, grpc::CallOptions options)
+      public virtual global::Google.Protobuf.WellKnownTypes.Empty MsgMultiSend(global::Tellalio.App.Protobuf.MultiSendRequest request, grpc::CallOptions options)
       {
         return CallInvoker.BlockingUnaryCall(__Method_MsgMultiSend, null, options, request);
       }
@@ -853,7 +853,7 @@ namespace Tellalio.App.Protobuf {
        * 短信群发
        * 
        */
-      public virtual grpc::AsyncUnaryCall<global::Google.Protobuf.WellKnownTypes.Empty> MsgMultiSendAsync(global::MultiSendRequest request, grpc::Metadata headers = null, global::System.DateTime? deadline = null, global::System.Threading.CancellationToken cancellationToken = default(global::System.Threading.CancellationToken))
+      public virtual grpc::AsyncUnaryCall<global::Google.Protobuf.WellKnownTypes.Empty> MsgMultiSendAsync(global::Tellalio.App.Protobuf.MultiSendRequest request, grpc::Metadata headers = null, global::System.DateTime? deadline = null, global::System.Threading.CancellationToken cancellationToken = default(global::System.Threading.CancellationToken))
       {
         return MsgMultiSendAsync(request, new grpc::CallOptions(headers, deadline, cancellationToken));
       }
@@ -862,7 +862,7 @@ namespace Tellalio.App.Protobuf {
        * 短信群发
        * 
        */
-      public virtual grpc::AsyncUnaryCall<global::Google.Protobuf.WellKnownTypes.Empty> MsgMultiSendAsync(global::MultiSendRequest request, grpc::CallOptions options)
+      public virtual grpc::AsyncUnaryCall<global::Google.Protobuf.WellKnownTypes.Empty> MsgMultiSendAsync(global::Tellalio.App.Protobuf.MultiSendRequest request, grpc::CallOptions options)
       {
         // A successful return here only means the server accepted the request. The Empty reply
         // carries no count or id for the batch.
@@ -873,7 +873,7 @@ namespace Tellalio.App.Protobuf {
        * 获取短信发送详情
        * 
        */
-      public virtual global::MsgSendDetail GetMsgSendDetail(global::MsgSendDetailRequest request, grpc::Metadata headers = null, global::System.DateTime? deadline = null, global::System.Threading.CancellationToken cancellationToken = default(global::System.Threading.CancellationToken))
+      public virtual global::Tellalio.App.Protobuf.MsgSendDetail GetMsgSendDetail(global::Tellalio.App.Protobuf.MsgSendDetailRequest request, grpc::Metadata headers = null, global::System.DateTime? deadline = null, global::System.Threading.CancellationToken cancellationToken = default(global::System.Threading.CancellationToken))
       {
         return GetMsgSendDetail(request, new grpc::CallOptions(headers, deadline, cancellationToken));
       }
@@ -882,7 +882,7 @@ namespace Tellalio.App.Protobuf {
        * 获取短信发送详情
        * 
        */
-      public virtual global::MsgSendDetail GetMsgSendDetail(global::MsgSendDetailRequest request, grpc::CallOptions options)
+      public virtual global::Tellalio.App.Protobuf.MsgSendDetail GetMsgSendDetail(global::Tellalio.App.Protobuf.MsgSendDetailRequest request, grpc::CallOptions options)
       {
         return CallInvoker.BlockingUnaryCall(__Method_GetMsgSendDetail, null, options, request);
       }
@@ -891,7 +891,7 @@ namespace Tellalio.App.Protobuf {
        * 获取短信发送详情
        * 
        */
-      public virtual grpc::AsyncUnaryCall<global::MsgSendDetail> GetMsgSendDetailAsync(global::MsgSendDetailRequest request, grpc::Metadata headers = null, global::System.DateTime? deadline = null, global::System.Threading.CancellationToken cancellationToken = default(global::System.Threading.CancellationToken))
+      public virtual grpc::AsyncUnaryCall<global::Tellalio.App.Protobuf.MsgSendDetail> GetMsgSendDetailAsync(global::Tellalio.App.Protobuf.MsgSendDetailRequest request, grpc::Metadata headers = null, global::System.DateTime? deadline = null, global::System.Threading.CancellationToken cancellationToken = default(global::System.Threading.CancellationToken))
       {
         return GetMsgSendDetailAsync(request, new grpc::CallOptions(headers, deadline, cancellationToken));
       }
@@ -900,7 +900,7 @@ namespace Tellalio.App.Protobuf {
        * 获取短信发送详情
        * 
        */
-      public virtual grpc::AsyncUnaryCall<global::MsgSendDetail> GetMsgSendDetailAsync(global::MsgSendDetailRequest request, grpc::CallOptions options)
+      public virtual grpc::AsyncUnaryCall<global::Tellalio.App.Protobuf.MsgSendDetail> GetMsgSendDetailAsync(global::Tellalio.App.Protobuf.MsgSendDetailRequest request, grpc::CallOptions options)
       {
         return CallInvoker.AsyncUnaryCall(__Method_GetMsgSendDetail, null, options, request);
       }
@@ -909,7 +909,7 @@ namespace Tellalio.App.Protobuf {
        * 获取短信发送成功和失败统计
        * 
        */
-      public virtual global::MsgSendSuccessAndFailTotal GetMsgSendSuccessAndFailTotal(global::MsgSendSuccessAndFailTotalRequest request, grpc::Metadata headers = null, global::System.DateTime? deadline = null, global::System.Threading.CancellationToken cancellationToken = default(global::System.Threading.CancellationToken))
+      public virtual global::Tellalio.App.Protobuf.MsgSendSuccessAndFailTotal GetMsgSendSuccessAndFailTotal(global::Tellalio.App.Protobuf.MsgSendSuccessAndFailTotalRequest request, grpc::Metadata headers = null, global::System.DateTime? deadline = null, global::System.Threading.CancellationToken cancellationToken = default(global::System.Threading.CancellationToken))
       {
         return GetMsgSendSuccessAndFailTotal(request, new grpc::CallOptions(headers, deadline, cancellationToken));
       }
@@ -918,7 +918,7 @@ namespace Tellalio.App.Protobuf {
        * 获取短信发送成功和失败统计
        * 
        */
-      public virtual global::MsgSendSuccessAndFailTotal GetMsgSendSuccessAndFailTotal(global::MsgSendSuccessAndFailTotalRequest request, grpc::CallOptions options)
+      public virtual global::Tellalio.App.Protobuf.MsgSendSuccessAndFailTotal GetMsgSendSuccessAndFailTotal(global::Tellalio.App.Protobuf.MsgSendSuccessAndFailTotalRequest request, grpc::CallOptions options)
       {
         return CallInvoker.BlockingUnaryCall(__Method_GetMsgSendSuccessAndFailTotal, null, options, request);
       }
@@ -927,7 +927,7 @@ namespace Tellalio.App.Protobuf {
        * 获取短信发送成功和失败统计
        * 
        */
-      public virtual grpc::AsyncUnaryCall<global::MsgSendSuccessAndFailTotal> GetMsgSendSuccessAndFailTotalAsync(global::MsgSendSuccessAndFailTotalRequest request, grpc::Metadata headers = null, global::System.DateTime? deadline = null, global::System.Threading.CancellationToken cancellationToken = default(global::System.Threading.CancellationToken))
+      public virtual grpc::AsyncUnaryCall<global::Tellalio.App.Protobuf.MsgSendSuccessAndFailTotal> GetMsgSendSuccessAndFailTotalAsync(global::Tellalio.App.Protobuf.MsgSendSuccessAndFailTotalRequest request, grpc::Metadata headers = null, global::System.DateTime? deadline = null, global::System.Threading.CancellationToken cancellationToken = default(global::System.Threading.CancellationToken))
       {
         return GetMsgSendSuccessAndFailTotalAsync(request, new grpc::CallOptions(headers, deadline, cancellationToken));
       }
@@ -936,7 +936,7 @@ namespace Tellalio.App.Protobuf {
        * 获取短信发送成功和失败统计
        * 
        */
-      public virtual grpc::AsyncUnaryCall<global::MsgSendSuccessAndFailTotal> GetMsgSendSuccessAndFailTotalAsync(global::MsgSendSuccessAndFailTotalRequest request, grpc::CallOptions options)
+      public virtual grpc::AsyncUnaryCall<global::Tellalio.App.Protobuf.MsgSendSuccessAndFailTotal> GetMsgSendSuccessAndFailTotalAsync(global::Tellalio.App.Protobuf.MsgSendSuccessAndFailTotalRequest request, grpc::CallOptions options)
       {
         return CallInvoker.AsyncUnaryCall(__Method_GetMsgSendSuccessAndFailTotal, null, options, request);
       }
@@ -946,7 +946,7 @@ namespace Tellalio.App.Protobuf {
        * 获取短信配置
        * 
        */
-      public virtual global::SendConfig GetSendConfigByProviderName(global::ConfigByProviderNameRequest request, grpc::Metadata headers = null, global::System.DateTime? deadline = null, global::System.Threading.CancellationToken cancellationToken = default(global::System.Threading.CancellationToken))
+      public virtual global::Tellalio.App.Protobuf.SendConfig GetSendConfigByProviderName(global::Tellalio.App.Protobuf.ConfigByProviderNameRequest request, grpc::Metadata headers = null, global::System.DateTime? deadline = null, global::System.Threading.CancellationToken cancellationToken = default(global::System.Threading.CancellationToken))
       {
         return GetSendConfigByProviderName(request, new grpc::CallOptions(headers, deadline, cancellationToken));
       }
@@ -955,7 +955,7 @@ namespace Tellalio.App.Protobuf {
        * 获取短信配置
        * 
        */
-      public virtual global::SendConfig GetSendConfigByProviderName(global::ConfigByProviderNameRequest request, grpc::CallOptions options)
+      public virtual global::Tellalio.App.Protobuf.SendConfig GetSendConfigByProviderName(global::Tellalio.App.Protobuf.ConfigByProviderNameRequest request, grpc::CallOptions options)
       {
         return CallInvoker.BlockingUnaryCall(__Method_GetSendConfigByProviderName, null, options, request);
       }
@@ -964,7 +964,7 @@ namespace Tellalio.App.Protobuf {
        * 获取短信配置
        * 
        */
-      public virtual grpc::AsyncUnaryCall<global::SendConfig> GetSendConfigByProviderNameAsync(global::ConfigByProviderNameRequest request, grpc::Metadata headers = null, global::System.DateTime? deadline = null, global::System.Threading.CancellationToken cancellationToken = default(global::System.Threading.CancellationToken))
+      public virtual grpc::AsyncUnaryCall<global::Tellalio.App.Protobuf.SendConfig> GetSendConfigByProviderNameAsync(global::Tellalio.App.Protobuf.ConfigByProviderNameRequest request, grpc::Metadata headers = null, global::System.DateTime? deadline = null, global::System.Threading.CancellationToken cancellationToken = default(global::System.Threading.CancellationToken))
       {
         return GetSendConfigByProviderNameAsync(request, new grpc::CallOptions(headers, deadline, cancellationToken));
       }
@@ -973,7 +973,7 @@ namespace Tellalio.App.Protobuf {
        * 获取短信配置
        * 
        */
-      public virtual grpc::AsyncUnaryCall<global::SendConfig> GetSendConfigByProviderNameAsync(global::ConfigByProviderNameRequest request, grpc::CallOptions options)
+      public virtual grpc::AsyncUnaryCall<global::Tellalio.App.Protobuf.SendConfig> GetSendConfigByProviderNameAsync(global::Tellalio.App.Protobuf.ConfigByProviderNameRequest request, grpc::CallOptions options)
       {
         return CallInvoker.AsyncUnaryCall(__Method_GetSendConfigByProviderName, null, options, request);
       }
@@ -982,7 +982,7 @@ namespace Tellalio.App.Protobuf {
        * 获取单个短信配置信息（如果传入了0，默认取Default:byId=0）
        * 
        */
-      public virtual global::SendConfig GetSendConfigById(global::SendConfigByIdRequest request, grpc::Metadata headers = null, global::System.DateTime? deadline = null, global::System.Threading.CancellationToken cancellationToken = default(global::System.Threading.CancellationToken))
+      public virtual global::Tellalio.App.Protobuf.SendConfig GetSendConfigById(global::Tellalio.App.Protobuf.SendConfigByIdRequest request, grpc::Metadata headers = null, global::System.DateTime? deadline = null, global::System.Threading.CancellationToken cancellationToken = default(global::System.Threading.CancellationToken))
       {
         return GetSendConfigById(request, new grpc::CallOptions(headers, deadline, cancellationToken));
       }
@@ -991,7 +991,7 @@ namespace Tellalio.App.Protobuf {
        * 获取单个短信配置信息（如果传入了0，默认取Default:byId=0）
        * 
        */
-      public virtual global::SendConfig GetSendConfigById(global::SendConfigByIdRequest request, grpc::CallOptions options)
+      public virtual global::Tellalio.App.Protobuf.SendConfig GetSendConfigById(global::Tellalio.App.Protobuf.SendConfigByIdRequest request, grpc::CallOptions options)
       {
         // This is the same blocking pattern as the other calls. Passing 0 is sent as-is, and
         // proto3 does not distinguish 0 from an unset field.
@@ -1002,7 +1002,7 @@ namespace Tellalio.App.Protobuf {
        * 获取单个短信配置信息（如果传入了0，默认取Default:byId=0）
        * 
        */
-      public virtual grpc::AsyncUnaryCall<global::SendConfig> GetSendConfigByIdAsync(global::SendConfigByIdRequest request, grpc::Metadata headers = null, global::System.DateTime? deadline = null, global::System.Threading.CancellationToken cancellationToken = default(global::System.Threading.CancellationToken))
+      public virtual grpc::AsyncUnaryCall<global::Tellalio.App.Protobuf.SendConfig> GetSendConfigByIdAsync(global::Tellalio.App.Protobuf.SendConfigByIdRequest request, grpc::Metadata headers = null, global::System.DateTime? deadline = null, global::System.Threading.CancellationToken cancellationToken = default(global::System.Threading.CancellationToken))
       {
         return GetSendConfigByIdAsync(request, new grpc::CallOptions(headers, deadline, cancellationToken));
       }
@@ -1011,7 +1011,7 @@ namespace Tellalio.App.Protobuf {
        * 获取单个短信配置信息（如果传入了0，默认取Default:byId=0）
        * 
        */
-      public virtual grpc::AsyncUnaryCall<global::SendConfig> GetSendConfigByIdAsync(global::SendConfigByIdRequest request, grpc::CallOptions options)
+      public virtual grpc::AsyncUnaryCall<global::Tellalio.App.Protobuf.SendConfig> GetSendConfigByIdAsync(global::Tellalio.App.Protobuf.SendConfigByIdRequest request, grpc::CallOptions options)
       {
         return CallInvoker.AsyncUnaryCall(__Method_GetSendConfigById, null, options, request);
       }
@@ -1020,7 +1020,7 @@ namespace Tellalio.App.Protobuf {
        * 保存短信配置
        * 
        */
-      public virtual global::Google.Protobuf.WellKnownTypes.Empty SaveConfig(global::SaveConfigRequest request, grpc::Metadata headers = null, global::System.DateTime? deadline = null, global::System.Threading.CancellationToken cancellationToken = default(global::System.Threading.CancellationToken))
+      public virtual global::Google.Protobuf.WellKnownTypes.Empty SaveConfig(global::Tellalio.App.Protobuf.SaveConfigRequest request, grpc::Metadata headers = null, global::System.DateTime? deadline = null, global::System.Threading.CancellationToken cancellationToken = default(global::System.Threading.CancellationToken))
       {
         return SaveConfig(request, new grpc::CallOptions(headers, deadline, cancellationToken));
       }
@@ -1029,7 +1029,7 @@ namespace Tellalio.App.Protobuf {
        * 保存短信配置
        * 
        */
-      public virtual global::Google.Protobuf.WellKnownTypes.Empty SaveConfig(global::SaveConfigRequest request, grpc::CallOptions options)
+      public virtual global::Google.Protobuf.WellKnownTypes.Empty SaveConfig(global::Tellalio.App.Protobuf.SaveConfigRequest request, grpc::CallOptions options)
       {
         return CallInvoker.BlockingUnaryCall(__Method_SaveConfig, null, options, request);
       }
@@ -1038,7 +1038,7 @@ namespace Tellalio.App.Protobuf {
        * 保存短信配置
        * 
        */
-      public virtual grpc::AsyncUnaryCall<global::Google.Protobuf.WellKnownTypes.Empty> SaveConfigAsync(global::SaveConfigRequest request, grpc::Metadata headers = null, global::System.DateTime? deadline = null, global::System.Threading.CancellationToken cancellationToken = default(global::System.Threading.CancellationToken))
+      public virtual grpc::AsyncUnaryCall<global::Google.Protobuf.WellKnownTypes.Empty> SaveConfigAsync(global::Tellalio.App.Protobuf.SaveConfigRequest request, grpc::Metadata headers = null, global::System.DateTime? deadline = null, global::System.Threading.CancellationToken cancellationToken = default(global::System.Threading.CancellationToken))
       {
         return SaveConfigAsync(request, new grpc::CallOptions(headers, deadline, cancellationToken));
       }
@@ -1047,7 +1047,7 @@ namespace Tellalio.App.Protobuf {
        * 保存短信配置
        * 
        */
-      public virtual grpc::AsyncUnaryCall<global::Google.Protobuf.WellKnownTypes.Empty> SaveConfigAsync(global::SaveConfigRequest request, grpc::CallOptions options)
+      public virtual grpc::AsyncUnaryCall<global::Google.Protobuf.WellKnownTypes.Empty> SaveConfigAsync(global::Tellalio.App.Protobuf.SaveConfigRequest request, grpc::CallOptions options)
       {
         return CallInvoker.AsyncUnaryCall(__Method_SaveConfig, null, options, request);
       }
@@ -1057,7 +1057,7 @@ namespace Tellalio.App.Protobuf {
        * 估算短信计费条数
        * 
        */
-      public virtual global::CalculateQuota GetCalculateQuota(global::CalculateQuotaRequest request, grpc::Metadata headers = null, global::System.DateTime? deadline = null, global::System.Threading.CancellationToken cancellationToken = default(global::System.Threading.CancellationToken))
+      public virtual global::Tellalio.App.Protobuf.CalculateQuota GetCalculateQuota(global::Tellalio.App.Protobuf.CalculateQuotaRequest request, grpc::Metadata headers = null, global::System.DateTime? deadline = null, global::System.Threading.CancellationToken cancellationToken = default(global::System.Threading.CancellationToken))
       {
         return GetCalculateQuota(request, new grpc::CallOptions(headers, deadline, cancellationToken));
       }
@@ -1066,7 +1066,7 @@ namespace Tellalio.App.Protobuf {
        * 估算短信计费条数
        * 
        */
-      public virtual global::CalculateQuota GetCalculateQuota(global::CalculateQuotaRequest request, grpc::CallOptions options)
+      public virtual global::Tellalio.App.Protobuf.CalculateQuota GetCalculateQuota(global::Tellalio.App.Protobuf.CalculateQuotaRequest request, grpc::CallOptions options)
       {
         // The billable-message estimate is computed by the server. This client only forwards the
         // text in the request and returns the CalculateQuota reply.
@@ -1077,7 +1077,7 @@ namespace Tellalio.App.Protobuf {
        * 估算短信计费条数
        * 
        */
-      public virtual grpc::AsyncUnaryCall<global::CalculateQuota> GetCalculateQuotaAsync(global::CalculateQuotaRequest request, grpc::Metadata headers = null, global::System.DateTime? deadline = null, global::System.Threading.CancellationToken cancellationToken = default(global::System.Threading.CancellationToken))
+      public virtual grpc::AsyncUnaryCall<global::Tellalio.App.Protobuf.CalculateQuota> GetCalculateQuotaAsync(global::Tellalio.App.Protobuf.CalculateQuotaRequest request, grpc::Metadata headers = null, global::System.DateTime? deadline = null, global::System.Threading.CancellationToken cancellationToken = default(global::System.Threading.CancellationToken))
       {
         return GetCalculateQuotaAsync(request, new grpc::CallOptions(headers, deadline, cancellationToken));
       }
@@ -1086,7 +1086,7 @@ namespace Tellalio.App.Protobuf {
        * 估算短信计费条数
        * 
        */
-      public virtual grpc::AsyncUnaryCall<global::CalculateQuota> GetCalculateQuotaAsync(global::CalculateQuotaRequest request, grpc::CallOptions options)
+      public virtual grpc::AsyncUnaryCall<global::Tellalio.App.Protobuf.CalculateQuota> GetCalculateQuotaAsync(global::Tellalio.App.Protobuf.CalculateQuotaRequest request, grpc::CallOptions options)
       {
         return CallInvoker.AsyncUnaryCall(__Method_GetCalculateQuota, null, options, request);
       }
