@@ -42,7 +42,7 @@ public class HostService(Store store)
         var answer = new StatisticalDataByTemplateId();
         foreach (var id in request.TemplateIds)
         {
-            var (success, failed, expense) = Store.Tally(store.SendsOf(request.TenantId, request.UserId).Where(s => s.TemplateId == id.ToString()));
+            var (success, failed, expense) = Store.Tally(store.TemplateSends(request.TenantId, request.UserId, id.ToString()));
             answer.Items.Add(new StatisticalDataByTemplateIdDetail { TemplateId = id, Success = success, Failed = failed, Consume = expense });
         }
         return answer;

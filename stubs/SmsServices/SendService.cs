@@ -181,7 +181,7 @@ public class SendService(Store store)
 
     MsgTemplate View(long tenantId, long userId, MsgTemplate template)
     {
-        var sends = store.SendsOf(tenantId, userId).Where(s => s.TemplateId == template.TemplateId).ToList();
+        var sends = store.TemplateSends(tenantId, userId, template.TemplateId).ToList();
         var (success, failed, expense) = Store.Tally(sends);
         var view = new MsgTemplate(template) { Count = sends.Count, Success = success, Failed = failed, Consume = expense };
         if (store.Signatures.TryGetValue(template.SignatureId, out var signature)) view.Signature = View(signature);

@@ -47,6 +47,8 @@ public partial class Store
 
     public IEnumerable<Sent> JobSends(long tenantId, long userId, long jobId) => SendsOf(tenantId, userId).Where(s => s.JobId == jobId);
 
+    public IEnumerable<Sent> TemplateSends(long tenantId, long userId, string templateId) => SendsOf(tenantId, userId).Where(s => s.TemplateId == templateId);
+
     public static (int Success, int Failed, int Expense) Tally(IEnumerable<Sent> sends) =>
         (sends.Count(s => s.Result.Status == 1), sends.Count(s => s.Result.Status != 1), sends.Sum(s => s.Result.Expense));
 
