@@ -554,8 +554,9 @@ public sealed class MsgSendDetail : pb::IMessage<MsgSendDetail>
     if (other == null) {
       return;
     }
-    // Entries of the other map are added into this one, not replacing the map as a whole.
-    detail_.Add(other.detail_);
+    // Entries of the other map are merged into this one, not replacing the map as a whole. A key
+    // in both takes the other's value, as on the wire.
+    detail_.MergeFrom(other.detail_);
     _unknownFields = pb::UnknownFieldSet.MergeFrom(_unknownFields, other._unknownFields);
   }
 

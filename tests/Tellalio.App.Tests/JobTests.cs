@@ -116,6 +116,10 @@ public class JobTests(StandInFixture sms)
         Assert.Equal("failed", detail.Detail["13800000002"].Status);
         var asked = sms.Send.GetMsgSendDetail(new MsgSendDetailRequest { TenantId = tenant, UserId = 1, JobId = 8, Phones = { "13800000002" } });
         Assert.Equal(new[] { "13800000002" }, asked.Detail.Keys);
+        // Merging an answer that repeats a phone keeps one entry for it, the merged answer's.
+        asked.Detail["13800000002"] = new MsgSendDetailItem { Status = "failed", Msg = "again" };
+        detail.MergeFrom(asked);
+        Assert.Equal(("failed", "again", 2), (detail.Detail["13800000002"].Status, detail.Detail["13800000002"].Msg, detail.Detail.Count));
         var total = sms.Send.GetMsgSendSuccessAndFailTotal(new MsgSendSuccessAndFailTotalRequest { TenantId = tenant, UserId = 1, JobId = 8 });
         Assert.Equal(new MsgSendSuccessAndFailTotal { Success = 1, Failed = 1, Expense = 1 }, total);
     }
